@@ -1,0 +1,331 @@
+using LanroVel.NsEsss.Data;
+using LanroVel.NsEsss.Module.Structures;
+using System;
+using System.Text;
+using System.Xml;
+
+namespace LanroVel.NsEsss.WinApp.NS2024;
+public partial class NahledSpisu : NahledControl {
+
+    /// <summary>
+    /// Fills the single Spis row from the children of the given node and shows it in the profile
+    /// grid. SetItem reads currentxmlNode and writes to currentRow, so both are set before any
+    /// SetItem call.
+    /// </summary>
+    public void ShowSpisProfil(XmlNode spis, XmlNamespaceManager ns) {
+        NahledUdajeDokumentuDataSet.SpisDataTable table = nahledUdajeDokumentuDataSet.Spis;
+
+        // The table holds only the record being previewed, so earlier rows are dropped first. That
+        // keeps the detail view's index 0 on this record.
+        table.Clear();
+
+        NahledUdajeDokumentuDataSet.SpisRow row = (NahledUdajeDokumentuDataSet.SpisRow)table.NewRow();
+        currentxmlNode = spis;
+        currentRow = row;
+        SetItem("IdentifikatorHodnotaID", "Identifikator/HodnotaID", false);
+        SetItem("IdentifikatorZdrojID", "Identifikator/ZdrojID", false);
+        SetItem("ZpusobVedeni", false);
+        SetItem("DatumCasVytvoreni", false);
+        SetItem("BarCode", false);
+        SetItem("Nazev", false);
+        SetItem("Popis", false);
+        SetItem("SpisovaZnacka", false);
+        SetItem("PodaciDenikPoradi", false);
+        SetItem("PodaciDenikRok", false);
+        SetItem("PodaciDenik", false);
+
+        SetItem("DruhDokumentuIdentifikatorHodnotaID", "DruhDokumentu/Identifikator/HodnotaID", false);
+        SetItem("DruhDokumentuIdentifikatorZdrojID", "DruhDokumentu/Identifikator/ZdrojID", false);
+        SetItem("DruhDokumentuNazev", "DruhDokumentu/Identifikator/Nazev", false);
+        SetItem("DruhDokumentuSkartacniRezimIdentifikatorHodnotaID", "DruhDokumentu/SkartacniRezim/Identifikator/HodnotaID", false);
+        SetItem("DruhDokumentuSkartacniRezimIdentifikatorZdrojID", "DruhDokumentu/SkartacniRezim/Identifikator/ZdrojID", false);
+        SetItem("DruhDokumentuSkartacniRezimSkartacniZnak", "DruhDokumentu/SkartacniRezim/SkartacniZnak", false);
+        SetItem("DruhDokumentuSkartacniRezimSkartacniLhuta", "DruhDokumentu/SkartacniRezim/SkartacniLhuta", false);
+        SetItem("DruhDokumentuSkartacniRezimRokVyrazeni", "DruhDokumentu/SkartacniRezim/RokVyrazeni", false);
+        SetItem("DruhDokumentuSkartacniRezimSpousteciUdalost", "DruhDokumentu/SkartacniRezim/SpousteciUdalost", false);
+        SetItem("DruhDokumentuSkartacniRezimKontrolaLhuta", "DruhDokumentu/SkartacniRezim/KontrolaLhuta", false);
+
+        SetItem("VecnaSkupinaIdentifikatorHodnotaID", "VecnaSkupina/Identifikator/HodnotaID", false);
+        SetItem("VecnaSkupinaIdentifikatorZdrojID", "VecnaSkupina/Identifikator/ZdrojID", false);
+        SetItem("VecnaSkupinaSpisovyPlan", "VecnaSkupina/SpisovyPlan", false);
+        SetItem("VecnaSkupinaSpisovyZnak", "VecnaSkupina/SpisovyZnak", false);
+        // This writes the same column as the line above, from the alternative element. The order
+        // of these two calls decides which source the column ends up with when both elements are
+        // present.
+        SetItem("VecnaSkupinaSpisovyZnak", "VecnaSkupina/JednoduchySpisovyZnak", false);
+        SetItem("VecnaSkupinaPopis", "VecnaSkupina/Popis", false);
+        SetItem("VecnaSkupinaDatumOtevreni", "VecnaSkupina/DatumOtevreni", false);
+        SetItem("VecnaSkupinaDatumUzavreni", "VecnaSkupina/DatumUzavreni", false);
+        SetItem("VecnaSkupinaSkartacniRezimIdentifikatorHodnotaID", "VecnaSkupina/SkartacniRezim/Identifikator/HodnotaID", false);
+        SetItem("VecnaSkupinaSkartacniRezimIdentifikatorZdrojID", "VecnaSkupina/SkartacniRezim/Identifikator/ZdrojID", false);
+        SetItem("VecnaSkupinaSkartacniRezimSkartacniZnak", "VecnaSkupina/SkartacniRezim/SkartacniZnak", false);
+        SetItem("VecnaSkupinaSkartacniRezimSkartacniLhuta", "VecnaSkupina/SkartacniRezim/SkartacniLhuta", false);
+        SetItem("VecnaSkupinaSkartacniRezimRokVyrazeni", "VecnaSkupina/SkartacniRezim/RokVyrazeni", false);
+        SetItem("VecnaSkupinaSkartacniRezimSpousteciUdalost", "VecnaSkupina/SkartacniRezim/SpousteciUdalost", false);
+        SetItem("VecnaSkupinaSkartacniRezimKontrolaLhuta", "VecnaSkupina/SkartacniRezim/KontrolaLhuta", false);
+        SetItem("VecnaSkupinaUrcenoProTypoveSpisy", "VecnaSkupina/UrcenoProTypoveSpisy", false);
+        SetItem("VecnaSkupinaZpusobVedeni", "VecnaSkupina/ZpusobVedeni", false);
+        SetItem("VecnaSkupinaTrvalySkartacniSouhlas", "VecnaSkupina/TrvalySkartacniSouhlas", false);
+
+        SetItem("SkartacniRezimIdentifikatorHodnotaID", "SkartacniRezim/Identifikator/HodnotaID", false);
+        SetItem("SkartacniRezimIdentifikatorZdrojID", "SkartacniRezim/Identifikator/ZdrojID", false);
+        SetItem("SkartacniRezimSkartacniZnak", "SkartacniRezim/SkartacniZnak", false);
+        SetItem("SkartacniRezimSkartacniLhuta", "SkartacniRezim/SkartacniLhuta", false);
+        SetItem("SkartacniRezimRokVyrazeni", "SkartacniRezim/RokVyrazeni", false);
+        SetItem("SkartacniRezimSpousteciUdalost", "SkartacniRezim/SpousteciUdalost", false);
+        SetItem("SkartacniRezimKontrolaLhuta", "SkartacniRezim/KontrolaLhuta", false);
+
+        SetItem("Poznamka", "Poznamka", false);
+
+        SetItem("ZmocneniLegalTitleLaw", "Zmocneni/LegalTitleLaw", false);
+        SetItem("ZmocneniLegalTitleYear", "Zmocneni/LegalTitleYear", false);
+        SetItem("ZmocneniLegalTitleSect", "Zmocneni/LegalTitleSect", false);
+        SetItem("ZmocneniLegalTitlePar", "Zmocneni/LegalTitlePar", false);
+        SetItem("ZmocneniLegalTitlePoint", "Zmocneni/LegalTitlePoint", false);
+
+        SetItem("VlozenVTypovemSpisuIdentifikatorHodnotaID", "VlozenVTypovemSpisu/TypovySpisId/Identifikator/HodnotaID", false);
+        SetItem("VlozenVTypovemSpisuIdentifikatorZdrojID", "VlozenVTypovemSpisu/TypovySpisId/Identifikator/ZdrojID", false);
+        SetItem("VlozenVTypovemSpisuStavZarazeni", "VlozenVTypovemSpisu/StavZarazeni", false);
+        SetItem("VlozenVTypovemSpisuDatumCasVlozeni", "VlozenVTypovemSpisu/DatumCasVlozeni", false);
+        SetItem("VlozenVTypovemSpisuDatumCasVyjmuti", "VlozenVTypovemSpisu/DatumCasVyjmuti", false);
+
+        SetItem("VlastniKdo", false);
+        SetItem("SpravujeIS", false);
+        SetItem("AppUrl", false);
+        SetItem("Umisteni", false);
+        SetItem("StavSpisu", false);
+
+        SetItem("VyrizeniZpusobVyrizeni", "Vyrizeni/ZpusobVyrizeni", false);
+        SetItem("VyrizeniDatumCasVyrizeni", "Vyrizeni/DatumCasVyrizeni", false);
+        SetItem("VyrizeniObsahVyrizeni", "Vyrizeni/ObsahVyrizeni", false);
+        SetItem("VyrizeniOduvodneni", "Vyrizeni/Oduvodneni", false);
+
+        SetItem("DatumCasUzavreni", false);
+        SetItem("DatumCasPredaniDoSpisovny", false);
+        SetItem("DatumPrenosu", false);
+        SetItem("DatumZnepristupneni", false);
+        SetItem("DuvodZnepristupneni", false);
+        SetItem("DatumZniceni", false);
+
+        table.AddSpisRow(row);
+        // Index 0 is the one row added just above.
+        this.ShowDetailData(nahledUdajeDokumentuDataSet.Spis, dataGridViewSpis, keyValueDataSetSpis.Polozky, 0);
+    }
+
+    /// <summary>
+    /// Each call clears the table before refilling it. Calling it once per reference type leaves
+    /// only the rows of the last typOdkazu.
+    /// </summary>
+    public void ReadKrizoveOdkazy(XmlNode krizoveOdkazyVolne, XmlNamespaceManager ns, string typOdkazu) {
+        NahledUdajeDokumentuDataSet.KrizovyOdkazDataTable table = nahledUdajeDokumentuDataSet.KrizovyOdkaz;
+
+        table.Clear();
+
+        // "*" matches every child element in any namespace, so every child becomes a row whatever
+        // its name.
+        XmlNodeList krizovyOdkazNodeList = krizoveOdkazyVolne.SelectNodes("*", ns);
+        foreach (XmlNode krizovyOdkaz in krizovyOdkazNodeList) {
+            NahledUdajeDokumentuDataSet.KrizovyOdkazRow row = (NahledUdajeDokumentuDataSet.KrizovyOdkazRow)table.NewRow();
+            currentxmlNode = krizovyOdkaz;
+            currentRow = row;
+            SetItem("SpisIdIdentifikatorHodnotaID", "SpisId/Identifikator/HodnotaID", false);
+            SetItem("SpisIdIdentifikatorZdrojID", "SpisId/Identifikator/ZdrojID", false);
+            SetItem("DokumentIdIdentifikatorHodnotaID", "DokumentId/Identifikator/HodnotaID", false);
+            SetItem("DokumentIdIdentifikatorZdrojID", "DokumentId/Identifikator/ZdrojID", false);
+            // The reference type comes from the caller, not from the XML, so every row from one
+            // call shares it.
+            row.TypOdkazu = typOdkazu;
+            table.AddKrizovyOdkazRow(row);
+        }
+    }
+
+    public void ReadPoznamka(XmlNode uzivatelskePoznamky, XmlNamespaceManager ns) {
+        NahledUdajeDokumentuDataSet.PoznamkyDataTable table = nahledUdajeDokumentuDataSet.Poznamky;
+
+        table.Clear();
+
+        // Only UzivatelskaPoznamka children are read; other children are ignored. The "doc" prefix
+        // must be registered in ns, or the XPath query throws.
+        XmlNodeList uzivatelskaPoznamkaNodeList = uzivatelskePoznamky.SelectNodes("doc:UzivatelskaPoznamka", ns);
+        foreach (XmlNode uzivatelskaPoznamka in uzivatelskaPoznamkaNodeList) {
+            NahledUdajeDokumentuDataSet.PoznamkyRow row = (NahledUdajeDokumentuDataSet.PoznamkyRow)table.NewRow();
+            currentxmlNode = uzivatelskaPoznamka;
+            currentRow = row;
+            SetItem("Poznamka", "Poznamka", false);
+            SetItem("provedlKdo", "provedlKdo", false);
+            SetItem("provedlKdy", "provedlKdy", false);
+
+            table.AddPoznamkyRow(row);
+        }
+    }
+
+    /// <summary>
+    /// Adds one event row and then its parameter rows. Every path uses the "trp" prefix, which must
+    /// be registered in nsmgr.
+    /// </summary>
+    private TransakcniLogSystemuDataSet.UdalostiRow AddUdalostByXmlNode(XmlNode udalost, XmlNamespaceManager nsmgr) {
+        StringBuilder filter = new StringBuilder();
+
+        TransakcniLogSystemuDataSet.UdalostiDataTable udalostiDataTable = transakcniLogSystemuDataSet.Udalosti;
+
+        TransakcniLogSystemuDataSet.UdalostiRow newUdalostiRow = udalostiDataTable.NewUdalostiRow();
+        // A missing Poradi becomes 0. Parameters are tied to their event only through this number,
+        // so events with equal Poradi show each other's parameters.
+        newUdalostiRow.Poradi = GetValueNumber(udalost, nsmgr, "trp:Poradi").GetValueOrDefault();
+        filter.Append(newUdalostiRow.Poradi).Append(' ');
+        DateTime? datumVzniku = GetValueDateTime(udalost, nsmgr, "trp:DatumVzniku");
+        // When the date is absent, the column is left unset rather than given a placeholder date.
+        if (datumVzniku != null) newUdalostiRow.DatumVzniku = datumVzniku.Value;
+        newUdalostiRow.provedlKdo = GetValue(udalost, nsmgr, "trp:provedlKdo")!;
+        filter.Append(newUdalostiRow.provedlKdo).Append(' ');
+        string? typUdalosti = GetValue(udalost, nsmgr, "trp:TypUdalosti/trp:TypUdalostiId");
+        // The event type falls back to the text form only when the id is empty or whitespace.
+        if (string.IsNullOrWhiteSpace(typUdalosti)) typUdalosti = GetValue(udalost, nsmgr, "trp:TypUdalosti/trp:TypUdalostiText");
+        newUdalostiRow.TypUdalosti = typUdalosti!;
+        filter.Append(newUdalostiRow.TypUdalosti).Append(' ');
+        newUdalostiRow.PopisUdalosti = GetValue(udalost, nsmgr, "trp:PopisUdalosti")!;
+        string? typObjektu = GetValue(udalost, nsmgr, "trp:Objekt/trp:TypObjektuId");
+        if (string.IsNullOrWhiteSpace(typObjektu)) typObjektu = GetValue(udalost, nsmgr, "trp:Objekt/trp:TypObjektuText");
+        newUdalostiRow.TypObjektu = typObjektu!;
+        filter.Append(newUdalostiRow.TypObjektu).Append(' ');
+        newUdalostiRow.ObjektHodnotaID = GetValue(udalost, nsmgr, "trp:Objekt/trp:Identifikator/trp:HodnotaID")!;
+        filter.Append(newUdalostiRow.ObjektHodnotaID).Append(' ');
+        newUdalostiRow.ObjektZdrojID = GetValue(udalost, nsmgr, "trp:Objekt/trp:Identifikator/trp:ZdrojID")!;
+        filter.Append(newUdalostiRow.ObjektZdrojID).Append(' ');
+        filter.Append(newUdalostiRow.PopisUdalosti).Append(' ');
+        // This is the concatenated, space-separated text of the row. PopisUdalosti goes last even
+        // though it is read earlier. Absent values append nothing, so an event with only Poradi 7
+        // yields "7" followed by seven spaces.
+        newUdalostiRow._AllText = filter.ToString();
+        udalostiDataTable.AddUdalostiRow(newUdalostiRow);
+
+        XmlNodeList vlozeneParametryUdalosti = udalost.SelectNodes("trp:ParametryUdalosti/trp:ParametrUdalosti", nsmgr)!;
+        // Each parameter receives the event's Poradi, which later serves as the filter key in
+        // ShowUdalostiParam.
+        foreach (XmlNode parametrUdalostiVloz in vlozeneParametryUdalosti) AddParametrUdalostiByXmlNode(parametrUdalostiVloz, nsmgr, newUdalostiRow.Poradi);
+
+        return newUdalostiRow;
+    }
+
+
+    TransakcniLogSystemuDataSet.ParametryUdalostiRow AddParametrUdalostiByXmlNode(XmlNode parametr, XmlNamespaceManager nsmgr, int poradi) {
+        StringBuilder filter = new StringBuilder();
+
+        TransakcniLogSystemuDataSet.ParametryUdalostiDataTable parametryUdalostiDataTable = transakcniLogSystemuDataSet.ParametryUdalosti;
+
+        TransakcniLogSystemuDataSet.ParametryUdalostiRow newParametryUdalostiRow = parametryUdalostiDataTable.NewParametryUdalostiRow();
+        // This is the owning event's number, not a position among the parameters.
+        newParametryUdalostiRow.Poradi = poradi;
+        newParametryUdalostiRow.NazevParametru = GetValue(parametr, nsmgr, "trp:NazevParametru")!;
+        filter.Append(newParametryUdalostiRow.NazevParametru).Append(' ');
+        newParametryUdalostiRow.HodnotaParametru = GetValue(parametr, nsmgr, "trp:HodnotaParametru")!;
+        filter.Append(newParametryUdalostiRow.HodnotaParametru).Append(' ');
+        newParametryUdalostiRow._AllText = filter.ToString();
+        parametryUdalostiDataTable.AddParametryUdalostiRow(newParametryUdalostiRow);
+
+        return newParametryUdalostiRow;
+    }
+
+    public void ShowUdalostiParam(int rowUdalostiIndex) {
+        // Indexes outside the grid are ignored, and the current filter stays as it is.
+        if ((rowUdalostiIndex >= 0) && (rowUdalostiIndex < dataGridViewUdalosti.Rows.Count)) {
+            System.Windows.Forms.DataGridViewRow row = dataGridViewUdalosti.Rows[rowUdalostiIndex];
+            object? cellValue = row.Cells["poradiDataGridViewTextBoxColumn"].Value;
+            // The filter changes only when the cell holds an int. Any other value leaves the
+            // previous event's parameters showing. For Poradi 3 the filter is "poradi=3".
+            if (cellValue is int) {
+                int poradi = (int)cellValue;
+                bindingSourceParametryUdalosti.Filter = "poradi=" + poradi.ToString();
+            }
+        }
+    }
+
+    /// <summary>
+    /// Builds the combined grid of filed documents from two kinds of children: full documents with
+    /// a profile, and documents given only by their identifier.
+    /// </summary>
+    public void ReadDokumentyVlozene(XmlNode dokumentyVlozene, XmlNamespaceManager ns) {
+        // The combined grid takes its column definitions from both source grids before any rows
+        // are copied into it.
+        CopyColumnDefinition(dataGridViewDokumenty, dataGridViewDokumentyVlozene, "");
+        CopyColumnDefinition(dataGridViewVlozene, dataGridViewDokumentyVlozene, "");
+
+        NahledUdajeDokumentuDataSet.DokumentVlozenyDataTable dokumentVlozenyRows = nahledUdajeDokumentuDataSet.DokumentVlozeny;
+        NahledUdajeDokumentuDataSet.DokumentDataTable dokumentRows = nahledUdajeDokumentuDataSet.Dokument;
+
+        dokumentVlozenyRows.Clear();
+        dokumentRows.Clear();
+
+        XmlNodeList dokumentVlozenyNodeList = dokumentyVlozene.SelectNodes("doc:DokumentUplnyVlozeny", ns);
+        foreach (XmlNode documentVlozeny in dokumentVlozenyNodeList) {
+            // Each full document adds one row here and one row to the Dokument table. Both tables
+            // were cleared above, so row i of each belongs to the same document.
+            NahledUdajeDokumentuDataSet.DokumentVlozenyRow row = (NahledUdajeDokumentuDataSet.DokumentVlozenyRow)dokumentVlozenyRows.NewRow();
+            currentxmlNode = documentVlozeny;
+            currentRow = row;
+            SetItem("PoradiVeSpisu", false);
+            SetItem("StavZarazeniDoSpisu", false);
+            SetItem("DatumCasVlozeniDoSpisu", false);
+            SetItem("DatumCasVyjmutiZeSpisu", false);
+            dokumentVlozenyRows.AddDokumentVlozenyRow(row);
+
+            NahledUdajeDokumentuDataSet.DokumentRow docRow = (NahledUdajeDokumentuDataSet.DokumentRow)dokumentRows.NewRow();
+            // The profile is a child of the filed document. Its fields are read relative to it,
+            // not to the filed-document node.
+            XmlNode? profilDokumentu = documentVlozeny.SelectSingleNode("doc:ProfilDokumentu", ns);
+            currentxmlNode = profilDokumentu;
+            currentRow = docRow;
+            ReadDokumentProfil(docRow);
+            dokumentRows.AddDokumentRow(docRow);
+        }
+        CopyRowsData(dokumentVlozenyRows, dataGridViewDokumentyVlozene, "", -1);
+        MegreRowsData(dokumentRows, dataGridViewDokumentyVlozene, "", -1);
+
+        NahledUdajeDokumentuDataSet.DokumentIdDataTable dokumentIdRows = nahledUdajeDokumentuDataSet.DokumentId;
+        dokumentIdRows.Clear();
+        dokumentRows.Clear();
+
+        // Documents filed by identifier carry no profile, so only their DokumentId identifier is
+        // read.
+        XmlNodeList dokumentIdVlozenyNodeList = dokumentyVlozene.SelectNodes("doc:DokumentIdVlozeny", ns);
+        foreach (XmlNode documentVlozeny in dokumentIdVlozenyNodeList) {
+            // No Clear precedes this loop, so these rows follow the ones added in the first loop.
+            NahledUdajeDokumentuDataSet.DokumentVlozenyRow row = (NahledUdajeDokumentuDataSet.DokumentVlozenyRow)dokumentVlozenyRows.NewRow();
+            currentxmlNode = documentVlozeny;
+            currentRow = row;
+            SetItem("PoradiVeSpisu", false);
+            SetItem("StavZarazeniDoSpisu", false);
+            SetItem("DatumCasVlozeniDoSpisu", false);
+            SetItem("DatumCasVyjmutiZeSpisu", false);
+            dokumentVlozenyRows.AddDokumentVlozenyRow(row);
+
+            NahledUdajeDokumentuDataSet.DokumentIdRow docIdRow = (NahledUdajeDokumentuDataSet.DokumentIdRow)dokumentIdRows.NewRow();
+            // The identifier paths are relative to the same filed-document node used for the
+            // filing data just above.
+            currentxmlNode = documentVlozeny;
+            currentRow = docIdRow;
+            SetItem("IdentifikatorZdrojID", "DokumentId/Identifikator/ZdrojID", false);
+            SetItem("IdentifikatorHodnotaID", "DokumentId/Identifikator/HodnotaID", false);
+            dokumentIdRows.AddDokumentIdRow(docIdRow);
+        }
+        int dokMaxIndex = dokumentRows.Rows.Count - 1;
+        CopyRowsData(dokumentVlozenyRows, dataGridViewDokumentyVlozene, "", dokMaxIndex);
+        MegreRowsData(dokumentIdRows, dataGridViewDokumentyVlozene, "", dokMaxIndex);
+    }
+
+    private void dataGridViewDokumentyVlozene_RowEnter(object sender, System.Windows.Forms.DataGridViewCellEventArgs e) {
+        // The detail view follows whichever row of the combined grid is entered.
+        this.ShowDetailData(dataGridViewDokumentyVlozene, keyValueDataSetDokumentyVlozene.Polozky, e.RowIndex);
+    }
+
+    private void dataGridViewUdalosti_RowEnter(object sender, System.Windows.Forms.DataGridViewCellEventArgs e) {
+        ShowUdalostiParam(e.RowIndex);
+    }
+
+    protected override void Dispose(bool disposing) {
+        if (disposing && (components != null)) {
+            components.Dispose();
+        }
+        base.Dispose(disposing);
+    }
+}

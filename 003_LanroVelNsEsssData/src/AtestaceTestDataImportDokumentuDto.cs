@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+
+namespace LanroVel.NsEsss.Data {
+    [DataContract(Name = "TestImportDokumentu", Namespace = "http://https://www.vendor.example/NsEsss/2023")]
+    public class AtestaceTestDataImportDokumentuDto : AtestaceTestDataDto {
+        /// <summary>
+        /// Not a DataMember, so zipFileName is lost when serialized.
+        /// </summary>
+        public string zipFileName { get; set; }
+    }
+}

@@ -1,0 +1,106 @@
+namespace NsEssl2023 {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mvcr.cz/nsesss/2023/api")]
+    public class DokumentVyjmutiZeSpisu {
+        
+        private tIdSpisu spisIdField;
+        
+        private DokumentVyjmutiZeSpisuDokumentyVlozene dokumentyVlozeneField;
+        
+        private tAutorizace autorizaceField;
+        
+        private tDoplnujiciData doplnujiciDataField;
+        
+        private string udalostIdField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public tIdSpisu SpisId {
+            get {
+                return this.spisIdField;
+            }
+            set {
+                this.spisIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public DokumentVyjmutiZeSpisuDokumentyVlozene DokumentyVlozene {
+            get {
+                return this.dokumentyVlozeneField;
+            }
+            set {
+                this.dokumentyVlozeneField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public tAutorizace Autorizace {
+            get {
+                return this.autorizaceField;
+            }
+            set {
+                this.autorizaceField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public tDoplnujiciData DoplnujiciData {
+            get {
+                return this.doplnujiciDataField;
+            }
+            set {
+                this.doplnujiciDataField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string UdalostId {
+            get {
+                return this.udalostIdField;
+            }
+            set {
+                this.udalostIdField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mvcr.cz/nsesss/2023/api")]
+    public class DokumentVyjmutiZeSpisuDokumentyVlozene {
+        
+        private DokumentVyjmutiZeSpisuDokumentyVlozeneDokumentIdVlozeny dokumentIdVlozenyField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public DokumentVyjmutiZeSpisuDokumentyVlozeneDokumentIdVlozeny DokumentIdVlozeny {
+            get {
+                return this.dokumentIdVlozenyField;
+            }
+            set {
+                this.dokumentIdVlozenyField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mvcr.cz/nsesss/2023/api")]
+    public class DokumentVyjmutiZeSpisuDokumentyVlozeneDokumentIdVlozeny {
+        
+        private tIdDokument idDokumentField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public tIdDokument IdDokument {
+            get {
+                return this.idDokumentField;
+            }
+            set {
+                this.idDokumentField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,100 @@
+namespace NsEssl2023 {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mvcr.cz/nsesss/2023/api")]
+    public class DokumentZmenaZpracovatele {
+        
+        private DokumentZmenaZpracovateleDokumentPredani dokumentPredaniField;
+        
+        private tPrebirajici prebirajiciField;
+        
+        private tAutorizace autorizaceField;
+        
+        private tDoplnujiciData doplnujiciDataField;
+        
+        private string udalostIdField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public DokumentZmenaZpracovateleDokumentPredani DokumentPredani {
+            get {
+                return this.dokumentPredaniField;
+            }
+            set {
+                this.dokumentPredaniField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public tPrebirajici Prebirajici {
+            get {
+                return this.prebirajiciField;
+            }
+            set {
+                this.prebirajiciField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public tAutorizace Autorizace {
+            get {
+                return this.autorizaceField;
+            }
+            set {
+                this.autorizaceField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public tDoplnujiciData DoplnujiciData {
+            get {
+                return this.doplnujiciDataField;
+            }
+            set {
+                this.doplnujiciDataField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string UdalostId {
+            get {
+                return this.udalostIdField;
+            }
+            set {
+                this.udalostIdField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mvcr.cz/nsesss/2023/api")]
+    public class DokumentZmenaZpracovateleDokumentPredani {
+        
+        private tIdDokument idDokumentField;
+        
+        private tDoplnujiciData doplnujiciDataField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public tIdDokument IdDokument {
+            get {
+                return this.idDokumentField;
+            }
+            set {
+                this.idDokumentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public tDoplnujiciData DoplnujiciData {
+            get {
+                return this.doplnujiciDataField;
+            }
+            set {
+                this.doplnujiciDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace NsEssl2024 {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mvcr.cz/nsesss/2024/api")]
+    public partial class tFileId {
+        
+        private tIdentifikator identifikatorField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public tIdentifikator Identifikator {
+            get {
+                return this.identifikatorField;
+            }
+            set {
+                this.identifikatorField = value;
+            }
+        }
+    }
+}
