@@ -1,4 +1,5 @@
 using LanroVel.NsEsss.Data;
+using Microsoft.Extensions.Configuration;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
 using System.Xml;
@@ -147,8 +148,8 @@ public class AtestaceManager
 
     public void SaveAtestace(AtestaceDto atestaceDto)
     {
-        // The backslash ties this layout to Windows paths. LoadAtestace must build the same path.
-        var fileNameAtestace = Path.Combine($"{RootPath}", $"Atestace{atestaceDto.Id}\\atestace.xml");
+        // LoadAtestace must build the same path.
+        var fileNameAtestace = Path.Combine($"{RootPath}", $"Atestace{atestaceDto.Id}", "atestace.xml");
         SaveObject<AtestaceDto>(atestaceDto, fileNameAtestace);
         if (AtestaceSaved != null)
         {
@@ -159,7 +160,7 @@ public class AtestaceManager
 
     public AtestaceDto LoadAtestace(int atestaceId)
     {
-        var fileNameAtestace = Path.Combine($"{RootPath}", $"Atestace{atestaceId}\\atestace.xml");
+        var fileNameAtestace = Path.Combine($"{RootPath}", $"Atestace{atestaceId}", "atestace.xml");
         if (!File.Exists(fileNameAtestace))
         {
             throw new InvalidDataException($"Pro zadanou atestaci s ID:{atestaceId} nebylo možné na disku dohledat soubory s daty atestace.");
@@ -282,7 +283,7 @@ public class AtestaceManager
             SaveAtestaceGlobal(fs);
             AtestaceDto atestaceDto = new AtestaceDto(atestaceGlobal.LastAtestaceId);
             atestaceDto.Product = new AtestaceProductDto();
-            atestaceDto.Status = AtestaceStatusEnum.Running;
+            atestaceDto.Status = AtestaceStatusEnum.Opened;
             atestaceDto.From = DateTime.Now;
             atestaceDto.Tests = new AtestaceTestDto[0];
             var atestaceRootDir = GetAtestacePath(atestaceDto);

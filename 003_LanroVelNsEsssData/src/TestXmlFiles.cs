@@ -117,6 +117,9 @@ namespace LanroVel.NsEsss.Data {
                     stringBuilder.Append(text[i]);
                 }
             }
+            if (substitution) {
+                stringBuilder.Append('%').Append(substitutionParamBuilder);
+            }
             return stringBuilder.ToString();
         }
 
@@ -125,7 +128,7 @@ namespace LanroVel.NsEsss.Data {
         /// </summary>
         public static string XmlString(string text) {
             XElement xElement = new XElement("t", text);
-            return xElement.LastNode.ToString();
+            return xElement.LastNode?.ToString() ?? string.Empty;
         }
     }
 }
