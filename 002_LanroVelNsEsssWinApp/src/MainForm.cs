@@ -1,0 +1,177 @@
+using LanroVel.NsEsss.Atestace;
+using LanroVel.NsEsss.Data;
+
+namespace LanroVel.NsEsss.WinApp;
+
+/// <summary>
+/// The main window: the attestations under RootPath, and for the opened one its tests and its test
+/// parameters. A test is opened in the form of its kind (CreateTestForm).
+/// </summary>
+public partial class MainForm : Form
+{
+    readonly AtestaceManager _manager;
+    AtestaceDto _atestace;
+
+    public MainForm(AtestaceManager manager)
+    {
+        InitializeComponent();
+        _manager = manager;
+        _manager.AtestaceSaved += AtestaceSaved;
+        toolStripStatusLabelRootPath.Text = $"Kořenový adresář atestací: {_manager.RootPath}";
+        LoadAtestaceList();
+    }
+
+    /// <summary>
+    /// The data file of a test in its current version folder; while it does not exist, the test
+    /// form starts a new test (createNew).
+    /// </summary>
+    public static string TestDataFilePath(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto test)
+    {
+        return Path.Combine(manager.GetVerzePath(atestace, test, test.CurrentTestVersion), $"{test.Id}.xml");
+    }
+
+    /// <summary>
+    /// The form of a test kind, or null while that kind's form is not in the build. Each form
+    /// joins here with one line.
+    /// </summary>
+    Form CreateTestForm(AtestaceTestDto test, bool createNew)
+    {
+        switch (test.Id)
+        {
+            default: return null;
+        }
+    }
+
+    void AtestaceSaved()
+    {
+        LoadAtestaceList();
+        ShowTests();
+    }
+
+    void LoadAtestaceList()
+    {
+        int? selectedId = (dataGridViewAtestace.CurrentRow?.Tag as int?) ?? _atestace?.Id;
+        dataGridViewAtestace.Rows.Clear();
+        for (int id = 1; id <= _manager.AtestaceGlobal.LastAtestaceId; id++)
+        {
+            var fileName = Path.Combine(_manager.GetAtestacePath(new AtestaceDto(id)), "atestace.xml");
+            if (!File.Exists(fileName))
+                continue;
+            var atestace = _manager.LoadObject<AtestaceDto>(fileName);
+            int index = dataGridViewAtestace.Rows.Add(atestace.Id, atestace.Status.GetDescription(), DateText(atestace.From), DateText(atestace.To));
+            dataGridViewAtestace.Rows[index].Tag = atestace.Id;
+        }
+        SelectRow(dataGridViewAtestace, tag => (int)tag == selectedId);
+    }
+
+    void OpenAtestace(int atestaceId)
+    {
+        _atestace = _manager.LoadAtestace(atestaceId);
+        // LoadAtestace adds the missing tests; saving keeps them (and AtestaceSaved shows them).
+        _manager.SaveAtestace(_atestace);
+        ShowTestParams();
+        btOtevritTest.Enabled = btUlozitParametry.Enabled = true;
+    }
+
+    void ShowTests()
+    {
+        if (_atestace == null)
+            return;
+        lbAtestace.Text = $"Atestace č. {_atestace.Id} – {_atestace.Status.GetDescription()}";
+        var selectedId = (dataGridViewTesty.CurrentRow?.Tag as AtestaceTestDto)?.Id;
+        dataGridViewTesty.Rows.Clear();
+        foreach (var test in _atestace.Tests)
+        {
+            int index = dataGridViewTesty.Rows.Add(test.Id.GetLabel(), test.Id.GetDescription(), test.Status.GetDescription(), DateText(test.From), DateText(test.To));
+            dataGridViewTesty.Rows[index].Tag = test;
+        }
+        SelectRow(dataGridViewTesty, tag => ((AtestaceTestDto)tag).Id == selectedId);
+    }
+
+    void ShowTestParams()
+    {
+        dataGridViewParametry.Rows.Clear();
+        foreach (var param in EnumUtils.GetItems<TestParamsEnum>())
+        {
+            string value = null;
+            if (_atestace.TestParams == null || !_atestace.TestParams.TryGetValue(param, out value))
+                value = param.GetDefaultValue();
+            int index = dataGridViewParametry.Rows.Add(param.ToString(), param.GetDescription(), value);
+            dataGridViewParametry.Rows[index].Tag = param;
+        }
+    }
+
+    static string DateText(DateTime? date)
+    {
+        return date?.ToString("dd'.'MM'.'yyyy HH':'mm") ?? string.Empty;
+    }
+
+    static void SelectRow(DataGridView grid, Func<object, bool> match)
+    {
+        foreach (DataGridViewRow row in grid.Rows)
+        {
+            if (match(row.Tag))
+            {
+                grid.CurrentCell = row.Cells[0];
+                return;
+            }
+        }
+    }
+
+    void btNovaAtestace_Click(object sender, EventArgs e)
+    {
+        int atestaceId = _manager.MakeNewAtestace();
+        LoadAtestaceList();
+        SelectRow(dataGridViewAtestace, tag => (int)tag == atestaceId);
+    }
+
+    void btOtevritAtestaci_Click(object sender, EventArgs e)
+    {
+        if (dataGridViewAtestace.CurrentRow != null)
+            OpenAtestace((int)dataGridViewAtestace.CurrentRow.Tag);
+    }
+
+    void dataGridViewAtestace_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+    {
+        if (e.RowIndex >= 0)
+            OpenAtestace((int)dataGridViewAtestace.Rows[e.RowIndex].Tag);
+    }
+
+    void btUlozitParametry_Click(object sender, EventArgs e)
+    {
+        dataGridViewParametry.EndEdit();
+        var testParams = new Dictionary<TestParamsEnum, string>();
+        foreach (DataGridViewRow row in dataGridViewParametry.Rows)
+        {
+            testParams[(TestParamsEnum)row.Tag] = Convert.ToString(row.Cells[colParametrHodnota.Index].Value);
+        }
+        _atestace.TestParams = testParams;
+        _manager.SaveAtestace(_atestace);
+    }
+
+    void btOtevritTest_Click(object sender, EventArgs e)
+    {
+        if (dataGridViewTesty.CurrentRow != null)
+            OpenTest((AtestaceTestDto)dataGridViewTesty.CurrentRow.Tag);
+    }
+
+    void dataGridViewTesty_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+    {
+        if (e.RowIndex >= 0)
+            OpenTest((AtestaceTestDto)dataGridViewTesty.Rows[e.RowIndex].Tag);
+    }
+
+    void OpenTest(AtestaceTestDto test)
+    {
+        bool createNew = !File.Exists(TestDataFilePath(_manager, _atestace, test));
+        using (var form = CreateTestForm(test, createNew))
+        {
+            if (form == null)
+            {
+                MessageBox.Show(this, $"Test „{test.Id.GetLabel()}“ zatím není v této verzi programu k dispozici.", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            form.ShowDialog(this);
+        }
+    }
+}
