@@ -278,7 +278,7 @@ namespace LanroVel.NsEsss.Validator
                 }
                 catch (XmlException e)
                 {
-                    validationError.Add(new ValidationResultDto(e.LineNumber, e.LinePosition, e.Message, ValidationResultTypeEnum.ERROR));
+                    validationError.Add(new ValidationResultDto(e.LineNumber, e.LinePosition, e.Message, ValidationResultTypeEnum.Warning));
                 }
             }
 
@@ -335,13 +335,13 @@ namespace LanroVel.NsEsss.Validator
                     }
                     catch (XmlException e)
                     {
-                        validationResults.Add(new ValidationResultDto(e.LineNumber, e.LinePosition, e.Message, ValidationResultTypeEnum.ERROR));
+                        validationResults.Add(new ValidationResultDto(e.LineNumber, e.LinePosition, e.Message, ValidationResultTypeEnum.Warning));
                     }
                     catch (Exception e)
                     {
                         // Exceptions other than XmlException are reported without line or
                         // position.
-                        validationResults.Add(new ValidationResultDto(e.Message, ValidationResultTypeEnum.ERROR));
+                        validationResults.Add(new ValidationResultDto(e.Message, ValidationResultTypeEnum.Warning));
                     }
                 }
             }
@@ -359,18 +359,18 @@ namespace LanroVel.NsEsss.Validator
                 // the attribute's own namespace.
                 if (xmlReader.NodeType == XmlNodeType.Attribute)
                     nameSpace = _lastNameSpace;
-                // Schema warnings are reported as ERROR and schema errors as FATAL_ERROR.
+                // Schema warnings are reported as Warning and schema errors as Error.
                 if (args.Severity == XmlSeverityType.Warning)
-                    validationResults.Add(new ValidationResultDto(args.Exception.LineNumber, args.Exception.LinePosition, args.Exception.Message, ValidationResultTypeEnum.ERROR, xmlReader.LocalName, nameSpace, xmlReader.NodeType.ToString()));
+                    validationResults.Add(new ValidationResultDto(args.Exception.LineNumber, args.Exception.LinePosition, args.Exception.Message, ValidationResultTypeEnum.Warning, xmlReader.LocalName, nameSpace, xmlReader.NodeType.ToString()));
                 else
-                    validationResults.Add(new ValidationResultDto(args.Exception.LineNumber, args.Exception.LinePosition, args.Exception.Message, ValidationResultTypeEnum.FATAL_ERROR, xmlReader.LocalName, nameSpace, xmlReader.NodeType.ToString()));
+                    validationResults.Add(new ValidationResultDto(args.Exception.LineNumber, args.Exception.LinePosition, args.Exception.Message, ValidationResultTypeEnum.Error, xmlReader.LocalName, nameSpace, xmlReader.NodeType.ToString()));
             }
             else
             {
                 if (args.Severity == XmlSeverityType.Warning)
-                    validationResults.Add(new ValidationResultDto(args.Exception.LineNumber, args.Exception.LinePosition, args.Exception.Message, ValidationResultTypeEnum.ERROR));
+                    validationResults.Add(new ValidationResultDto(args.Exception.LineNumber, args.Exception.LinePosition, args.Exception.Message, ValidationResultTypeEnum.Warning));
                 else
-                    validationResults.Add(new ValidationResultDto(args.Exception.LineNumber, args.Exception.LinePosition, args.Exception.Message, ValidationResultTypeEnum.FATAL_ERROR));
+                    validationResults.Add(new ValidationResultDto(args.Exception.LineNumber, args.Exception.LinePosition, args.Exception.Message, ValidationResultTypeEnum.Error));
             }
         }
 
@@ -464,12 +464,12 @@ namespace LanroVel.NsEsss.Validator
             {
                 string msg = string.Format("Chybný root element XML. Byl očekáván {0} ale byl nalezen {1}", a_tagName, rootTagName);
                 // No reader position is kept here, so the error is reported at line 1, position 1.
-                validationResults.Add(new ValidationResultDto(1, 1, msg, ValidationResultTypeEnum.ERROR));
+                validationResults.Add(new ValidationResultDto(1, 1, msg, ValidationResultTypeEnum.Warning));
             }
             else if (rootTagNameSpace != a_tagNameSpace)
             {
                 string msg = string.Format("Chybný nameSpace root elementu XML. Byl očekáván {0} ale byl nalezen {1}", a_tagNameSpace, rootTagNameSpace);
-                validationResults.Add(new ValidationResultDto(1, 1, msg, ValidationResultTypeEnum.ERROR));
+                validationResults.Add(new ValidationResultDto(1, 1, msg, ValidationResultTypeEnum.Warning));
             }
 
             ValidationResultsDto result = new ValidationResultsDto(validationResults.ToArray(), a_xml_text);
@@ -484,12 +484,12 @@ namespace LanroVel.NsEsss.Validator
             if (rootTagName != a_tagName)
             {
                 string msg = string.Format("Chybný prví element XML root elementu. Byl očekáván {0} ale byl nalezen {1}", a_tagName, rootTagName);
-                validationResults.Add(new ValidationResultDto(1, 1, msg, ValidationResultTypeEnum.ERROR));
+                validationResults.Add(new ValidationResultDto(1, 1, msg, ValidationResultTypeEnum.Warning));
             }
             else if (rootTagNameSpace != a_tagNameSpace)
             {
                 string msg = string.Format("Chybný nameSpace prvího  XML elementu root elementu. Byl očekáván {0} ale byl nalezen {1}", a_tagNameSpace, rootTagNameSpace);
-                validationResults.Add(new ValidationResultDto(1, 1, msg, ValidationResultTypeEnum.ERROR));
+                validationResults.Add(new ValidationResultDto(1, 1, msg, ValidationResultTypeEnum.Warning));
             }
 
             ValidationResultsDto result = new ValidationResultsDto(validationResults.ToArray(), a_xml_text);
@@ -527,7 +527,7 @@ namespace LanroVel.NsEsss.Validator
             }
             catch(XmlException e)
             {
-                validationResults.Add(new ValidationResultDto(e.LineNumber, e.LinePosition, e.Message, ValidationResultTypeEnum.FATAL_ERROR));
+                validationResults.Add(new ValidationResultDto(e.LineNumber, e.LinePosition, e.Message, ValidationResultTypeEnum.Error));
             }
             ValidationResultsDto result = new ValidationResultsDto(validationResults.ToArray(), a_xml_text);
             return result;
@@ -554,11 +554,11 @@ namespace LanroVel.NsEsss.Validator
             }
             catch (XmlException e)
             {
-                validationResults.Add(new ValidationResultDto(e.LineNumber, e.LinePosition, e.Message, ValidationResultTypeEnum.ERROR));
+                validationResults.Add(new ValidationResultDto(e.LineNumber, e.LinePosition, e.Message, ValidationResultTypeEnum.Warning));
             }
             catch (Exception e)
             {
-                validationResults.Add(new ValidationResultDto(e.Message, ValidationResultTypeEnum.ERROR));
+                validationResults.Add(new ValidationResultDto(e.Message, ValidationResultTypeEnum.Warning));
             }
             // The result carries no XML text, so KomplexXmlValidation puts the original text back
             // when this check fails.
