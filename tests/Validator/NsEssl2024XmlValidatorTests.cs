@@ -63,6 +63,15 @@ public class NsEssl2024XmlValidatorTests
     }
 
     [Fact]
+    public void TextThatIsNotXmlFailsWithResult()
+    {
+        var result = Validate("toto není XML", "SpisovyPlan", Plan, null);
+
+        Assert.False(string.IsNullOrEmpty(Assert.Single(result.ValidationResults).ValidationResultText));
+        Assert.Equal("toto není XML", result.ValidatedXmlText);
+    }
+
+    [Fact]
     public void XmlToFormatedTextIndentsWithoutDeclaration()
     {
         var document = new XmlDocument();

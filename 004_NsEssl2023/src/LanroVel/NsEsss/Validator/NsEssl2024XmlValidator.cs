@@ -122,7 +122,7 @@ namespace LanroVel.NsEsss.Validator
     {
       //načtu schemaLocations
       XmlDocument document = new XmlDocument();
-      document.LoadXml(xmlText);
+      try { document.LoadXml(xmlText); } catch (XmlException) { return; } //není XML: odpoví CheckXmlFileFormatFromString
       string schemaLocationId = "http://www.w3.org/2001/XMLSchema-instance";
       var document_schemaLocation = document.DocumentElement?.GetAttribute("schemaLocation", schemaLocationId);
       string[] tokens = document_schemaLocation.Split(new[] {' ', '\t', '\r', '\n'}, System.StringSplitOptions.RemoveEmptyEntries);
