@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Text;
 using System.Xml;
 using NLog;
-using Microsoft.Extensions.Logging;
 using System.Xml.Serialization;
 using DocumentFormat.OpenXml.Wordprocessing;
 using DocumentFormat.OpenXml;
@@ -27,9 +26,12 @@ namespace LanroVel.NsEsss.WinApp.NS2024
         {
             try
             {
-                TransakcniLogSystemuDataSet.UdalostiDataTable tableUdalosti = transakcniLogSystemuDataSet.Udalosti;
-                // Event rows are appended while reading, so the table is emptied first.
-                tableUdalosti.Clear();
+                // Rows, and the columns copied into the combined grids, are appended while reading,
+                // and a part may be absent from this document, so all are emptied first.
+                foreach (System.Data.DataSet dataSet in new System.Data.DataSet[] { transakcniLogSystemuDataSet, nahledUdajeDokumentuDataSet1, keyValueDataSetDoruceni, keyValueDataSetVypraveni, keyValueDataSetSouvisejiciSubjekt })
+                    dataSet.Clear();
+                foreach (DataGridView grid in new[] { dataGridViewDoruceni, dataGridViewVypraveni, dataGridViewSouvisejiciSubjekty })
+                    grid.Columns.Clear();
 
                 Cursor.Current = Cursors.WaitCursor;
 
@@ -167,7 +169,7 @@ namespace LanroVel.NsEsss.WinApp.NS2024
             // row again has to set them back.
             currentxmlNode = subjekt;
             currentRow = subRow;
-            SetItem("IdentifikatorHodnotaId", "Identifikator/HodnotaId");
+            SetItem("IdentifikatorHodnotaId", "Identifikator/HodnotaID");
             SetItem("IdentifikatorZdrojID", "Identifikator/ZdrojID");
             SetItem("TypSubjektu");
             SetItem("ObchodniNazev");
@@ -182,7 +184,7 @@ namespace LanroVel.NsEsss.WinApp.NS2024
             SetItem("FunkceUtvarPopis");
             SetItem("FunkceUtvarIdentifikator");
             SetItem("Poznamka");
-            SetItem("AdresaPostovniIdentifikatorHodnotaID", "Adresy/AdresaPostovni/Identifikator/HodnotaId");
+            SetItem("AdresaPostovniIdentifikatorHodnotaID", "Adresy/AdresaPostovni/Identifikator/HodnotaID");
             SetItem("AdresaPostovniIdentifikatorZdrojID", "Adresy/AdresaPostovni/Identifikator/ZdrojID");
             SetItem("AdresaPostovniObec", "Adresy/AdresaPostovni/Obec");
             SetItem("AdresaPostovniCastObce", "Adresy/AdresaPostovni/CastObce");
@@ -201,7 +203,7 @@ namespace LanroVel.NsEsss.WinApp.NS2024
             SetItem("AdresaDSIdDb", "Adresy/AdresaDS/IdDb");
             SetItem("AdresaDSOrgUnitNum", "Adresy/AdresaDS/OrgUnitNum");
             SetItem("AdresaDSOrgUnit", "Adresy/AdresaDS/OrgUnit");
-            SetItem("AdresaElektronickaIdentifikatorHodnotaID", "Adresy/AdresaElektronicka/Identifikator/HodnotaId");
+            SetItem("AdresaElektronickaIdentifikatorHodnotaID", "Adresy/AdresaElektronicka/Identifikator/HodnotaID");
             SetItem("AdresaElektronickaIdentifikatorZdrojID", "Adresy/AdresaElektronicka/Identifikator/ZdrojID");
             SetItem("AdresaElektronickaTyp", "Adresy/AdresaElektronicka/Typ");
             SetItem("AdresaElektronickaKontakt", "Adresy/AdresaElektronicka/Kontakt");
@@ -306,10 +308,9 @@ namespace LanroVel.NsEsss.WinApp.NS2024
                 NahledUdajeDokumentuDataSet.KrizovyOdkazRow rowKrizovyOdkaz = tableKrizovyOdkaz.NewKrizovyOdkazRow();
                 currentxmlNode = node;
                 currentRow = rowKrizovyOdkaz;
-                SetItem("SpisIdIdentifikatorHodnotaID", "SpisId/Identifikator/HodnotaID");
-                SetItem("SpisIdIdentifikatorZdrojID", "SpisId/Identifikator/ZdrojID");
-                SetItem("DokumentIdIdentifikatorHodnotaID", "DokumentId/Identifikator/HodnotaID");
-                SetItem("DokumentIdIdentifikatorZdrojID", "DokumentId/Identifikator/ZdrojID");
+                // The child is the SpisId or DokumentId element itself; its name picks the columns.
+                SetItem(node.LocalName + "IdentifikatorHodnotaID", "Identifikator/HodnotaID");
+                SetItem(node.LocalName + "IdentifikatorZdrojID", "Identifikator/ZdrojID");
                 // Every row from this list is marked as a free reference.
                 rowKrizovyOdkaz.TypOdkazu = "Volné";
                 tableKrizovyOdkaz.AddKrizovyOdkazRow(rowKrizovyOdkaz);
@@ -403,38 +404,6 @@ namespace LanroVel.NsEsss.WinApp.NS2024
         private void tbxFilterParams_TextChanged(object sender, EventArgs e)
         {
             bindingSourceParametryUdalosti.Filter = string.Format(" [_AllText] LIKE '%{0}%'", EscapeLikeValue(tbxFilterParams.Text));
-        }
-
-        /// <summary>
-        /// Escapes text typed into a filter box so it can sit inside a quoted LIKE pattern of a
-        /// DataView filter expression. Wildcards and brackets are wrapped in brackets, and a single
-        /// quote is doubled. For example, 50%'s becomes 50[%]''s. Null or empty input gives an
-        /// empty string, so the pattern becomes '%%' and every row with a non-null _AllText passes.
-        /// </summary>
-        private static string EscapeLikeValue(string value)
-        {
-            if (string.IsNullOrEmpty(value))
-                return string.Empty;
-            StringBuilder sb = new StringBuilder(value.Length);
-            foreach (char ch in value)
-            {
-                switch (ch)
-                {
-                    case '[':
-                    case ']':
-                    case '*':
-                    case '%':
-                        sb.Append('[').Append(ch).Append(']');
-                        break;
-                    case '\'':
-                        sb.Append("''");
-                        break;
-                    default:
-                        sb.Append(ch);
-                        break;
-                }
-            }
-            return sb.ToString();
         }
 
         /// <summary>

@@ -2085,7 +2085,6 @@ namespace LanroVel.NsEsss.WinApp.NS2024
             this.tbxFilter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.tbxFilter.Location = new System.Drawing.Point(429, 4);
             this.tbxFilter.Name = "tbxFilter";
-            this.tbxFilter.PlaceholderText = "Rychlý filter - zadejte hledaný text";
             this.tbxFilter.Size = new System.Drawing.Size(143, 23);
             this.tbxFilter.TabIndex = 2;
             this.tbxFilter.TextChanged += new System.EventHandler(this.tbxFilter_TextChanged);
@@ -2241,7 +2240,6 @@ namespace LanroVel.NsEsss.WinApp.NS2024
             this.tbxFilterParams.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.tbxFilterParams.Location = new System.Drawing.Point(429, 4);
             this.tbxFilterParams.Name = "tbxFilterParams";
-            this.tbxFilterParams.PlaceholderText = "Rychlý filter - zadejte hledaný text";
             this.tbxFilterParams.Size = new System.Drawing.Size(143, 23);
             this.tbxFilterParams.TabIndex = 3;
             this.tbxFilterParams.TextChanged += new System.EventHandler(this.tbxFilterParams_TextChanged);

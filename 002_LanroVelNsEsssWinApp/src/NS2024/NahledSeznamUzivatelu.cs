@@ -11,6 +11,8 @@ public partial class NahledSeznamUzivatelu : NahledControl
     {
 		try {
 			Cursor.Current = Cursors.WaitCursor;
+			// Users are appended while reading, so the previous list is dropped first.
+			nahledUdajeDokumentuDataSet1.Uzivatel.Clear();
 			XmlDocument doc = new XmlDocument();
 			doc.LoadXml(xmlText);
 			nsmgr = new XmlNamespaceManager(doc.NameTable);

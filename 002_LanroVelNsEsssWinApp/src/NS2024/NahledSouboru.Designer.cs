@@ -540,18 +540,19 @@ namespace LanroVel.NsEsss.WinApp.NS2024
             tbxFilter.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             tbxFilter.Location = new Point(734, 5);
             tbxFilter.Name = "tbxFilter";
-            tbxFilter.PlaceholderText = "Rychlý filter - zadejte hledaný text";
             tbxFilter.Size = new Size(143, 23);
             tbxFilter.TabIndex = 2;
+            tbxFilter.TextChanged += tbxFilter_TextChanged;
             // 
             // btSaveAsExcel
             // 
             btSaveAsExcel.Location = new Point(3, 4);
             btSaveAsExcel.Name = "btSaveAsExcel";
-            btSaveAsExcel.Size = new Size(75, 23);
+            btSaveAsExcel.Size = new Size(75, 24);
             btSaveAsExcel.TabIndex = 1;
             btSaveAsExcel.Text = "Uložit";
             btSaveAsExcel.UseVisualStyleBackColor = true;
+            btSaveAsExcel.Click += btSaveAsExcel_Click;
             // 
             // dataGridViewParams
             // 
@@ -615,18 +616,19 @@ namespace LanroVel.NsEsss.WinApp.NS2024
             tbxFilterParams.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             tbxFilterParams.Location = new Point(734, 6);
             tbxFilterParams.Name = "tbxFilterParams";
-            tbxFilterParams.PlaceholderText = "Rychlý filter - zadejte hledaný text";
             tbxFilterParams.Size = new Size(143, 23);
             tbxFilterParams.TabIndex = 3;
+            tbxFilterParams.TextChanged += tbxFilterParams_TextChanged;
             // 
             // btSaveAsExcelParams
             // 
             btSaveAsExcelParams.Location = new Point(3, 5);
             btSaveAsExcelParams.Name = "btSaveAsExcelParams";
-            btSaveAsExcelParams.Size = new Size(75, 23);
+            btSaveAsExcelParams.Size = new Size(75, 24);
             btSaveAsExcelParams.TabIndex = 2;
             btSaveAsExcelParams.Text = "Uložit";
             btSaveAsExcelParams.UseVisualStyleBackColor = true;
+            btSaveAsExcelParams.Click += btSaveAsExcelParams_Click;
             // 
             // NahledSouboru
             // 

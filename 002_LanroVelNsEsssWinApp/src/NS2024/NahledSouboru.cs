@@ -1,6 +1,4 @@
 using LanroVel.NsEsss.Atestace;
-using LanroVel.NsEsss.WinApp.AppSettings;
-using LanroVel.NsEsss.WinApp.Dialogs;
 using LanroVel.NsEsss.WinApp.MsExcel;
 using NLog;
 using System.Collections.Generic;
@@ -25,6 +23,9 @@ namespace LanroVel.NsEsss.WinApp.NS2024
                 // There is no catch, so a LoadXml failure propagates, and finally still restores
                 // the cursor.
                 Cursor.Current = Cursors.WaitCursor;
+                // Rows are appended while reading, so the previous file's rows are dropped first.
+                foreach (System.Data.DataSet dataSet in new System.Data.DataSet[] { nahledUdajeDokumentuDataSet1, transakcniLogSystemuDataSet, keyValueDataSetStaraVerze })
+                    dataSet.Clear();
                 XmlDocument doc = new XmlDocument();
                 doc.LoadXml(xmlText);
                 // Every XPath here uses the doc prefix for export elements and the trp prefix for
@@ -81,15 +82,14 @@ namespace LanroVel.NsEsss.WinApp.NS2024
             tiDT.AddTransferFileRow(ti);
 
             ShowDetailData(this.nahledUdajeDokumentuDataSet1.TransferFile, dataGridViewSoubor, this.keyValueDataSetSoubor.Polozky, 0);
+            // Both grids bind to the same TransferFile table, and the old-versions grid lists old
+            // versions only, so the current-version row goes once its detail is shown.
+            tiDT.Clear();
         }
 
         public void ReadStareVerze(XmlNode stareVerze, XmlNamespaceManager ns)
         {
             var tiDT = this.nahledUdajeDokumentuDataSet1.TransferFile;
-            // This clears the current-version row that ShowSouborProfil just added, because both
-            // grids bind to the same TransferFile table. ShowSouborProfil must run first, since it
-            // passes that table to ShowDetailData for the Soubor detail.
-            tiDT.Clear();
             var staraVerzes = stareVerze.SelectNodes("doc:StaraVerze", ns);
             foreach (XmlNode staraVerze in staraVerzes)
             {
@@ -205,6 +205,26 @@ namespace LanroVel.NsEsss.WinApp.NS2024
         private void dataGridViewUdalosti_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
             ShowUdalostiParam(e.RowIndex);
+        }
+
+        private void btSaveAsExcel_Click(object sender, EventArgs e)
+        {
+            SaveAsExcel(dataGridViewUdalosti, transakcniLogSystemuDataSet.Udalosti);
+        }
+
+        private void btSaveAsExcelParams_Click(object sender, EventArgs e)
+        {
+            SaveAsExcel(dataGridViewParams, transakcniLogSystemuDataSet.ParametryUdalosti);
+        }
+
+        private void tbxFilter_TextChanged(object sender, EventArgs e)
+        {
+            bindingSourceUdalosti.Filter = string.Format(" [_AllText] LIKE '%{0}%'", EscapeLikeValue(tbxFilter.Text));
+        }
+
+        private void tbxFilterParams_TextChanged(object sender, EventArgs e)
+        {
+            bindingSourceParametryUdalosti.Filter = string.Format(" [_AllText] LIKE '%{0}%'", EscapeLikeValue(tbxFilterParams.Text));
         }
 
         #endregion

@@ -1,5 +1,4 @@
 using LanroVel.NsEsss.Data;
-using LanroVel.NsEsss.Module.Structures;
 using System;
 using System.Text;
 using System.Xml;
@@ -36,7 +35,7 @@ public partial class NahledSpisu : NahledControl {
 
         SetItem("DruhDokumentuIdentifikatorHodnotaID", "DruhDokumentu/Identifikator/HodnotaID", false);
         SetItem("DruhDokumentuIdentifikatorZdrojID", "DruhDokumentu/Identifikator/ZdrojID", false);
-        SetItem("DruhDokumentuNazev", "DruhDokumentu/Identifikator/Nazev", false);
+        SetItem("DruhDokumentuNazev", "DruhDokumentu/Nazev", false);
         SetItem("DruhDokumentuSkartacniRezimIdentifikatorHodnotaID", "DruhDokumentu/SkartacniRezim/Identifikator/HodnotaID", false);
         SetItem("DruhDokumentuSkartacniRezimIdentifikatorZdrojID", "DruhDokumentu/SkartacniRezim/Identifikator/ZdrojID", false);
         SetItem("DruhDokumentuSkartacniRezimSkartacniZnak", "DruhDokumentu/SkartacniRezim/SkartacniZnak", false);
@@ -49,10 +48,7 @@ public partial class NahledSpisu : NahledControl {
         SetItem("VecnaSkupinaIdentifikatorZdrojID", "VecnaSkupina/Identifikator/ZdrojID", false);
         SetItem("VecnaSkupinaSpisovyPlan", "VecnaSkupina/SpisovyPlan", false);
         SetItem("VecnaSkupinaSpisovyZnak", "VecnaSkupina/SpisovyZnak", false);
-        // This writes the same column as the line above, from the alternative element. The order
-        // of these two calls decides which source the column ends up with when both elements are
-        // present.
-        SetItem("VecnaSkupinaSpisovyZnak", "VecnaSkupina/JednoduchySpisovyZnak", false);
+        SetItem("VecnaSkupinaJednoduchySpisovyZnak", "VecnaSkupina/JednoduchySpisovyZnak", false);
         SetItem("VecnaSkupinaPopis", "VecnaSkupina/Popis", false);
         SetItem("VecnaSkupinaDatumOtevreni", "VecnaSkupina/DatumOtevreni", false);
         SetItem("VecnaSkupinaDatumUzavreni", "VecnaSkupina/DatumUzavreni", false);
@@ -113,13 +109,11 @@ public partial class NahledSpisu : NahledControl {
     }
 
     /// <summary>
-    /// Each call clears the table before refilling it. Calling it once per reference type leaves
-    /// only the rows of the last typOdkazu.
+    /// Each call appends its rows (MakePreview empties the table first), so the free and the fixed
+    /// references stand together, each row marked with its typOdkazu.
     /// </summary>
     public void ReadKrizoveOdkazy(XmlNode krizoveOdkazyVolne, XmlNamespaceManager ns, string typOdkazu) {
         NahledUdajeDokumentuDataSet.KrizovyOdkazDataTable table = nahledUdajeDokumentuDataSet.KrizovyOdkaz;
-
-        table.Clear();
 
         // "*" matches every child element in any namespace, so every child becomes a row whatever
         // its name.
@@ -128,10 +122,9 @@ public partial class NahledSpisu : NahledControl {
             NahledUdajeDokumentuDataSet.KrizovyOdkazRow row = (NahledUdajeDokumentuDataSet.KrizovyOdkazRow)table.NewRow();
             currentxmlNode = krizovyOdkaz;
             currentRow = row;
-            SetItem("SpisIdIdentifikatorHodnotaID", "SpisId/Identifikator/HodnotaID", false);
-            SetItem("SpisIdIdentifikatorZdrojID", "SpisId/Identifikator/ZdrojID", false);
-            SetItem("DokumentIdIdentifikatorHodnotaID", "DokumentId/Identifikator/HodnotaID", false);
-            SetItem("DokumentIdIdentifikatorZdrojID", "DokumentId/Identifikator/ZdrojID", false);
+            // The child is the SpisId or DokumentId element itself; its name picks the columns.
+            SetItem(krizovyOdkaz.LocalName + "IdentifikatorHodnotaID", "Identifikator/HodnotaID", false);
+            SetItem(krizovyOdkaz.LocalName + "IdentifikatorZdrojID", "Identifikator/ZdrojID", false);
             // The reference type comes from the caller, not from the XML, so every row from one
             // call shares it.
             row.TypOdkazu = typOdkazu;
@@ -283,13 +276,13 @@ public partial class NahledSpisu : NahledControl {
 
         NahledUdajeDokumentuDataSet.DokumentIdDataTable dokumentIdRows = nahledUdajeDokumentuDataSet.DokumentId;
         dokumentIdRows.Clear();
-        dokumentRows.Clear();
+        dokumentVlozenyRows.Clear();
 
         // Documents filed by identifier carry no profile, so only their DokumentId identifier is
         // read.
         XmlNodeList dokumentIdVlozenyNodeList = dokumentyVlozene.SelectNodes("doc:DokumentIdVlozeny", ns);
         foreach (XmlNode documentVlozeny in dokumentIdVlozenyNodeList) {
-            // No Clear precedes this loop, so these rows follow the ones added in the first loop.
+            // The filing table now holds only these rows, appended below after the full documents.
             NahledUdajeDokumentuDataSet.DokumentVlozenyRow row = (NahledUdajeDokumentuDataSet.DokumentVlozenyRow)dokumentVlozenyRows.NewRow();
             currentxmlNode = documentVlozeny;
             currentRow = row;
@@ -320,6 +313,22 @@ public partial class NahledSpisu : NahledControl {
 
     private void dataGridViewUdalosti_RowEnter(object sender, System.Windows.Forms.DataGridViewCellEventArgs e) {
         ShowUdalostiParam(e.RowIndex);
+    }
+
+    private void btSaveAsExcel_Click(object sender, EventArgs e) {
+        SaveAsExcel(dataGridViewUdalosti, transakcniLogSystemuDataSet.Udalosti);
+    }
+
+    private void btSaveAsExcelParams_Click(object sender, EventArgs e) {
+        SaveAsExcel(dataGridViewParams, transakcniLogSystemuDataSet.ParametryUdalosti);
+    }
+
+    private void tbxFilter_TextChanged(object sender, EventArgs e) {
+        bindingSourceUdalosti.Filter = string.Format(" [_AllText] LIKE '%{0}%'", EscapeLikeValue(tbxFilter.Text));
+    }
+
+    private void tbxFilterParams_TextChanged(object sender, EventArgs e) {
+        bindingSourceParametryUdalosti.Filter = string.Format(" [_AllText] LIKE '%{0}%'", EscapeLikeValue(tbxFilterParams.Text));
     }
 
     protected override void Dispose(bool disposing) {

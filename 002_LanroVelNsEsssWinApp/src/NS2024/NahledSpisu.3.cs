@@ -1,5 +1,3 @@
-using LanroVel.NsEsss.Data.NS2024;
-using LanroVel.NsEsss.WinApp.Commons;
 using LanroVel.NsEsss.WinApp.NS2024;
 
 namespace LanroVel.NsEsss.WinApp.NS2024
@@ -2034,9 +2032,9 @@ namespace LanroVel.NsEsss.WinApp.NS2024
             this.tbxFilter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.tbxFilter.Location = new System.Drawing.Point(530, 4);
             this.tbxFilter.Name = "tbxFilter";
-            this.tbxFilter.PlaceholderText = "Rychlý filter - zadejte hledaný text";
             this.tbxFilter.Size = new System.Drawing.Size(143, 23);
             this.tbxFilter.TabIndex = 2;
+            this.tbxFilter.TextChanged += new System.EventHandler(this.tbxFilter_TextChanged);
             // 
             // btSaveAsExcel
             // 
@@ -2046,6 +2044,7 @@ namespace LanroVel.NsEsss.WinApp.NS2024
             this.btSaveAsExcel.TabIndex = 1;
             this.btSaveAsExcel.Text = "Uložit";
             this.btSaveAsExcel.UseVisualStyleBackColor = true;
+            this.btSaveAsExcel.Click += new System.EventHandler(this.btSaveAsExcel_Click);
             // 
             // dataGridViewParams
             // 
@@ -2113,9 +2112,9 @@ namespace LanroVel.NsEsss.WinApp.NS2024
             this.tbxFilterParams.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.tbxFilterParams.Location = new System.Drawing.Point(532, 3);
             this.tbxFilterParams.Name = "tbxFilterParams";
-            this.tbxFilterParams.PlaceholderText = "Rychlý filter - zadejte hledaný text";
             this.tbxFilterParams.Size = new System.Drawing.Size(143, 23);
             this.tbxFilterParams.TabIndex = 3;
+            this.tbxFilterParams.TextChanged += new System.EventHandler(this.tbxFilterParams_TextChanged);
             // 
             // btSaveAsExcelParams
             // 
@@ -2125,6 +2124,7 @@ namespace LanroVel.NsEsss.WinApp.NS2024
             this.btSaveAsExcelParams.TabIndex = 2;
             this.btSaveAsExcelParams.Text = "Uložit";
             this.btSaveAsExcelParams.UseVisualStyleBackColor = true;
+            this.btSaveAsExcelParams.Click += new System.EventHandler(this.btSaveAsExcelParams_Click);
             // 
             // splitContainer2
             // 

@@ -2,11 +2,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Xml;
 
-using LanroVel.NsEsss.WinApp.NS2024.DataSets;
-
 using NLog;
-
-using static LanroVel.NsEsss.WinApp.WinappXmlFileIO;
 
 namespace LanroVel.NsEsss.WinApp.NS2024
 {
@@ -28,17 +24,17 @@ namespace LanroVel.NsEsss.WinApp.NS2024
         /// <param name="xmlText"></param>
         public override void MakePreview(string xmlText)
         {
-            // Fills every tab from one exported case-file XML string. The events table is emptied
-            // on each call, so calling this again for another file replaces the events list
-            // instead of adding to it.
+            // Fills every tab from one exported case-file XML string. The tables are emptied
+            // on each call, so calling this again for another file replaces the lists
+            // instead of adding to them.
             try
             {
-                TransakcniLogSystemuDataSet.UdalostiDataTable udalostiDataTable = transakcniLogSystemuDataSet.Udalosti;
-
                 // This must run before any early return, so a document without a case file leaves
-                // the events grid empty. If it is removed, reloading the same file would duplicate
-                // every event row.
-                udalostiDataTable.Clear();
+                // the grids empty. If it is removed, reloading the same file would duplicate
+                // every row.
+                foreach (System.Data.DataSet dataSet in new System.Data.DataSet[] { transakcniLogSystemuDataSet, nahledUdajeDokumentuDataSet, keyValueDataSetDokumentyVlozene })
+                    dataSet.Clear();
+                dataGridViewDokumentyVlozene.Columns.Clear();
 
                 // The wait cursor is set before parsing because loading and walking a large export
                 // can take visible time. The finally block restores it on every exit path,

@@ -1,6 +1,4 @@
-using LanroVel.NsEsss.Atestace.NS;
 using LanroVel.NsEsss.Data.Enums;
-using static LanroVel.NsEsss.Atestace.Utils.Utils;
 using System;
 using System.Data;
 using System.Xml;
@@ -8,13 +6,11 @@ using NLog;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.ComponentModel;
-using LanroVel.NsEsss.Atestace.Utils;
+using LanroVel.NsEsss.WinApp.MsExcel;
 using System.Linq;
-using LanroVel.NsEsss.Data.Enums2025;
 using LanroVel.NsEsss.Atestace;
-using LanroVel.NsEsss.Data.Pages;
 
-namespace LanroVel.NsEsss.WinApp.NS2023
+namespace LanroVel.NsEsss.WinApp.NS2024
 {
     public class NahledControl : UserControl
     {
@@ -67,7 +63,7 @@ namespace LanroVel.NsEsss.WinApp.NS2023
 
             SetItem("DruhDokumentuIdentifikatorHodnotaID", "DruhDokumentu/Identifikator/HodnotaID");
             SetItem("DruhDokumentuIdentifikatorZdrojID", "DruhDokumentu/Identifikator/ZdrojID");
-            SetItem("DruhDokumentuNazev", "DruhDokumentu/Identifikator/Nazev");
+            SetItem("DruhDokumentuNazev", "DruhDokumentu/Nazev");
             SetItem("DruhDokumentuSkartacniRezimIdentifikatorHodnotaID", "DruhDokumentu/SkartacniRezim/Identifikator/HodnotaID");
             SetItem("DruhDokumentuSkartacniRezimIdentifikatorZdrojID", "DruhDokumentu/SkartacniRezim/Identifikator/ZdrojID");
             SetItem("DruhDokumentuSkartacniRezimSkartacniZnak", "DruhDokumentu/SkartacniRezim/SkartacniZnak");
@@ -81,9 +77,7 @@ namespace LanroVel.NsEsss.WinApp.NS2023
             SetItem("VecnaSkupinaIdentifikatorZdrojID", "VecnaSkupina/Identifikator/ZdrojID");
             SetItem("VecnaSkupinaSpisovyPlan", "VecnaSkupina/SpisovyPlan");
             SetItem("VecnaSkupinaSpisovyZnak", "VecnaSkupina/SpisovyZnak");
-            // Writes the same column as the line above and runs later, so its result is the one
-            // that stays, including DBNull when this element is absent.
-            SetItem("VecnaSkupinaSpisovyZnak", "VecnaSkupina/JednoduchySpisovyZnak");
+            SetItem("VecnaSkupinaJednoduchySpisovyZnak", "VecnaSkupina/JednoduchySpisovyZnak");
             SetItem("VecnaSkupinaPopis", "VecnaSkupina/Popis");
             SetItem("VecnaSkupinaDatumOtevreni", "VecnaSkupina/DatumOtevreni");
             SetItem("VecnaSkupinaDatumUzavreni", "VecnaSkupina/DatumUzavreni");
@@ -155,7 +149,7 @@ namespace LanroVel.NsEsss.WinApp.NS2023
                 column.ReadOnly = true;
                 column.Visible = col.Visible;
                 column.DefaultCellStyle = col.DefaultCellStyle;
-                column.DefaultHeaderCellType = col.DefaultHeaderCellType;
+                column.DefaultHeaderCellType = col.HeaderCell.GetType();
                 column.Width = col.Width;
                 column.CellTemplate = col.CellTemplate;
                 trg.Columns.Add(column);
@@ -404,6 +398,38 @@ namespace LanroVel.NsEsss.WinApp.NS2023
                 }
             }
         }
+        /// <summary>
+        /// Escapes text typed into a filter box so it can sit inside a quoted LIKE pattern of a
+        /// DataView filter expression. Wildcards and brackets are wrapped in brackets, and a single
+        /// quote is doubled. For example, 50%'s becomes 50[%]''s. Null or empty input gives an
+        /// empty string, so the pattern becomes '%%' and every row with a non-null _AllText passes.
+        /// </summary>
+        protected static string EscapeLikeValue(string value)
+        {
+            if (string.IsNullOrEmpty(value))
+                return string.Empty;
+            System.Text.StringBuilder sb = new System.Text.StringBuilder(value.Length);
+            foreach (char ch in value)
+            {
+                switch (ch)
+                {
+                    case '[':
+                    case ']':
+                    case '*':
+                    case '%':
+                        sb.Append('[').Append(ch).Append(']');
+                        break;
+                    case '\'':
+                        sb.Append("''");
+                        break;
+                    default:
+                        sb.Append(ch);
+                        break;
+                }
+            }
+            return sb.ToString();
+        }
+
         public void SaveAsExcel(DataGridView gridGridView, DataTable dataTable)
         {
             var folder =  Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
