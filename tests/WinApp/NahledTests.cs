@@ -1,17 +1,21 @@
 using System.Data;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using Control = System.Windows.Forms.Control;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Spreadsheet;
+using LanroVel.NsEsss.Tests.Data;
+using LanroVel.NsEsss.Validator;
 using LanroVel.NsEsss.WinApp.MsExcel;
 using LanroVel.NsEsss.WinApp.NS2024;
 using Xunit;
+using Control = System.Windows.Forms.Control;
 
 namespace LanroVel.NsEsss.Tests.WinApp;
 
 /// <summary>
-/// The four previews, each shown in a form and filled by MakePreview from an export entity in
-/// WinApp/Data (the first with two of each repeated part, the second a smaller entity).
+/// The four previews, each shown in a form and filled by MakePreview: first from an entity with two
+/// of each repeated part (tests/Data/Nahled*.xml), then from the shared sample of the same kind
+/// (tests/Data/Export*.xml), which must replace it.
 /// </summary>
 public class NahledTests : IDisposable
 {
@@ -19,21 +23,18 @@ public class NahledTests : IDisposable
 
     public void Dispose() => form.Dispose();
 
-    internal static string Entity(string name)
+    T Preview<T>(T control, string sample, string xml = null) where T : NahledControl
     {
-        using var reader = new StreamReader(typeof(NahledTests).Assembly.GetManifestResourceStream("WinApp.Data." + name));
-        return reader.ReadToEnd();
-    }
-
-    T Preview<T>(T control, string entity) where T : NahledControl
-    {
+        xml ??= Samples.Read(sample);
+        var valid = new NsEssl2024XmlValidator(xml).KomplexXmlValidation(xml, "Export", NahledControl.NameSpaceApi);
+        Assert.True(valid.IsValid, valid.ErrorText);
         if (control.Parent == null)
         {
             control.Dock = DockStyle.Fill;
             form.Controls.Add(control);
             form.Show();
         }
-        control.MakePreview(Entity(entity));
+        control.MakePreview(xml);
         Application.DoEvents();
         return control;
     }
@@ -71,43 +72,44 @@ public class NahledTests : IDisposable
     }
 
     [Fact]
-    public void NahledDokumentShowsTheDocumentAndOnlyTheNextOne()
+    public void NahledDokumentShowsTheDocumentAndThenOnlyTheNextOne()
     {
-        var nahled = Preview(new NahledDokument(), "Dokument1.xml");
+        var nahled = Preview(new NahledDokument(), "NahledDokument.xml");
 
         var profil = Detail(nahled, "dataGridViewDokumentPolozky");
-        Assert.Equal("DOK-1", profil["Identifikátor"]);
+        Assert.Equal("DOK-10", profil["Identifikátor"]);
+        Assert.Equal("7", profil["Pořadí v rámci evidence"]);
         Assert.Equal("Žádost", profil["Druh dokumentu - Název"]);
         Assert.Equal("1.1", profil["Věcná skupina - Spisový znak"]);
         Assert.Equal("11", profil["VecnaSkupinaJednoduchySpisovyZnak"]);
-        Assert.Equal(new[] { "SUB-1", "SUB-2" }, Column(nahled, "dataGridViewSouvisejiciSubjekty", "IdentifikatorHodnotaId"));
+        Assert.Equal(new[] { "SUB-11", "SUB-12" }, Column(nahled, "dataGridViewSouvisejiciSubjekty", "IdentifikatorHodnotaId"));
         Assert.Equal(new[] { "Alfa s.r.o.", "" }, Column(nahled, "dataGridViewSouvisejiciSubjekty", "ObchodniNazev"));
         Assert.Equal(new[] { "Žadatel", "Zmocněnec" }, Column(nahled, "dataGridViewSouvisejiciSubjekty", "Duvodvazby"));
         Assert.Equal(new[] { "SPIS-9", "" }, Column(nahled, "dataGridView4", "SpisIdIdentifikatorHodnotaID"));
         Assert.Equal(new[] { "", "DOK-9" }, Column(nahled, "dataGridView4", "DokumentIdIdentifikatorHodnotaID"));
         Assert.Equal(new[] { "RR-1" }, Column(nahled, "dataGridViewDoruceni", "PodaciCislo"));
-        Assert.Equal(new[] { "SUB-1" }, Column(nahled, "dataGridViewDoruceni", "OdesilatelIdentifikatorHodnotaId"));
+        Assert.Equal(new[] { "SUB-11" }, Column(nahled, "dataGridViewDoruceni", "OdesilatelIdentifikatorHodnotaId"));
         Assert.Equal(new[] { "Nováková" }, Column(nahled, "dataGridViewVypraveni", "AdresatPrijmeni"));
         Assert.Equal(new[] { "novak", "svoboda" }, Column(nahled, "dataGridViewUdalosti", "provedlKdo"));
         Assert.Equal(new[] { "Nazev" }, Column(nahled, "dataGridViewParams", "NazevParametru"));
         SelectRow(nahled, "dataGridViewUdalosti", 1);
         Assert.Equal(new[] { "StaryNazev", "NovyNazev" }, Column(nahled, "dataGridViewParams", "NazevParametru"));
 
-        Preview(nahled, "Dokument2.xml");
+        Preview(nahled, "ExportDokument.xml");
 
-        Assert.Equal("DOK-2", Detail(nahled, "dataGridViewDokumentPolozky")["Identifikátor"]);
-        Assert.Empty(Column(nahled, "dataGridView4", "SpisIdIdentifikatorHodnotaID"));
-        Assert.Empty(Grid(nahled, "dataGridViewSouvisejiciSubjekty").Rows);
-        Assert.Empty(Grid(nahled, "dataGridViewDoruceni").Rows);
-        Assert.Empty(Grid(nahled, "dataGridViewVypraveni").Rows);
-        Assert.Equal(new[] { "dvorak" }, Column(nahled, "dataGridViewUdalosti", "provedlKdo"));
-        Assert.Equal(new[] { "Odpověď" }, Column(nahled, "dataGridViewParams", "HodnotaParametru"));
+        Assert.Equal("DOK-1", Detail(nahled, "dataGridViewDokumentPolozky")["Identifikátor"]);
+        Assert.Equal(new[] { "zadatel" }, Column(nahled, "dataGridViewSouvisejiciSubjekty", "Duvodvazby"));
+        Assert.Equal(new[] { "SPIS-2", "" }, Column(nahled, "dataGridView4", "SpisIdIdentifikatorHodnotaID"));
+        Assert.Equal(new[] { "RR123456789CZ" }, Column(nahled, "dataGridViewDoruceni", "PodaciCislo"));
+        Assert.Equal(new[] { "Firma s.r.o." }, Column(nahled, "dataGridViewVypraveni", "AdresatObchodniNazev"));
+        Assert.Equal(new[] { "novak" }, Column(nahled, "dataGridViewUdalosti", "provedlKdo"));
+        Assert.Equal(new[] { "Žádost o informace" }, Column(nahled, "dataGridViewParams", "HodnotaParametru"));
     }
 
     [Fact]
-    public void NahledSpisuShowsTheFileItsDocumentsAndOnlyTheNextOne()
+    public void NahledSpisuShowsTheFileItsDocumentsAndThenOnlyTheNextOne()
     {
-        var nahled = Preview(new NahledSpisu(), "Spis1.xml");
+        var nahled = Preview(new NahledSpisu(), "NahledSpis.xml");
 
         Assert.Equal(new[] { "Spis" }, Column(nahled, "dataGridViewSpis", "DruhDokumentuNazev"));
         Assert.Equal(new[] { "2.1" }, Column(nahled, "dataGridViewSpis", "VecnaSkupinaSpisovyZnak"));
@@ -124,25 +126,25 @@ public class NahledTests : IDisposable
         Assert.Equal(new[] { "svoboda" }, Column(nahled, "dataGridViewUdalosti", "provedlKdo"));
         Find<TextBox>(nahled, "tbxFilter").Text = "";
 
-        Preview(nahled, "Spis2.xml");
+        Preview(nahled, "ExportSpis.xml");
 
-        Assert.Equal(new[] { "SPIS-2" }, Column(nahled, "dataGridViewSpis", "IdentifikatorHodnotaID"));
-        Assert.Empty(Column(nahled, "dataGridView4", "TypOdkazu"));
-        Assert.Empty(Grid(nahled, "dataGridViewDokumentyVlozene").Rows);
-        Assert.Equal(new[] { "dvorak" }, Column(nahled, "dataGridViewUdalosti", "provedlKdo"));
-        Assert.Equal(new[] { "Kontrola" }, Column(nahled, "dataGridViewParams", "HodnotaParametru"));
+        Assert.Equal(new[] { "SPIS-1" }, Column(nahled, "dataGridViewSpis", "IdentifikatorHodnotaID"));
+        Assert.Equal(new[] { "Pevné" }, Column(nahled, "dataGridView4", "TypOdkazu"));
+        Assert.Equal(new[] { "DOK-1", "DOK-2" }, Column(nahled, "dataGridViewDokumentyVlozene", "IdentifikatorHodnotaID"));
+        Assert.Equal(new[] { "svobodova" }, Column(nahled, "dataGridViewUdalosti", "provedlKdo"));
+        Assert.Empty(Column(nahled, "dataGridViewParams", "HodnotaParametru"));
     }
 
     [Fact]
-    public void NahledSouboruShowsTheCurrentAndOldVersionsAndOnlyTheNextFile()
+    public void NahledSouboruShowsTheCurrentAndOldVersionsAndThenOnlyTheNextFile()
     {
-        var nahled = Preview(new NahledSouboru(), "Soubor1.xml");
+        var nahled = Preview(new NahledSouboru(), "NahledSoubor.xml");
 
         var soubor = Detail(nahled, "dataGridView1");
-        Assert.Equal("SOU-1", soubor["Soubor ID"]);
+        Assert.Equal("SOU-10", soubor["Soubor ID"]);
         Assert.Equal("3", soubor["Verze"]);
-        Assert.Equal("application/pdf", soubor["MimeType"]);
-        Assert.Equal(new[] { "zadost-v1.pdf", "zadost-v2.doc" }, Column(nahled, "dataGridViewStaraVerze", "dmLocalFileName"));
+        Assert.Equal("navrh-v3.pdf", soubor["Jméno souboru v rámci transportního ZIPu"]);
+        Assert.Equal(new[] { "navrh-v1.pdf", "navrh-v2.doc" }, Column(nahled, "dataGridViewStaraVerze", "dmLocalFileName"));
         Assert.Equal(new[] { "application/pdf", "application/msword" }, Column(nahled, "dataGridViewStaraVerze", "dmMimeType"));
         SelectRow(nahled, "dataGridViewUdalosti", 1);
         Assert.Equal(new[] { "Verze", "Konverze" }, Column(nahled, "dataGridViewParams", "NazevParametru"));
@@ -150,26 +152,30 @@ public class NahledTests : IDisposable
         Assert.Equal(new[] { "Konverze" }, Column(nahled, "dataGridViewParams", "NazevParametru"));
         Find<TextBox>(nahled, "tbxFilterParams").Text = "";
 
-        Preview(nahled, "Soubor2.xml");
+        Preview(nahled, "ExportSoubor.xml");
 
-        Assert.Equal("SOU-2", Detail(nahled, "dataGridView1")["Soubor ID"]);
+        Assert.Equal("SOU-1", Detail(nahled, "dataGridView1")["Soubor ID"]);
+        Assert.Equal(new[] { "zadost-v1.pdf" }, Column(nahled, "dataGridViewStaraVerze", "dmLocalFileName"));
+        Assert.Equal(new[] { "novak" }, Column(nahled, "dataGridViewUdalosti", "provedlKdo"));
+
+        // A file without old versions lists none (its current version is not one).
+        Preview(nahled, null, Regex.Replace(Samples.Read("ExportSoubor.xml"), "<StareVerze>.*</StareVerze>", "", RegexOptions.Singleline));
+
         Assert.Empty(Column(nahled, "dataGridViewStaraVerze", "dmLocalFileName"));
-        Assert.Empty(Column(nahled, "dataGridViewUdalosti", "provedlKdo"));
-        Assert.Empty(Column(nahled, "dataGridViewParams", "NazevParametru"));
     }
 
     [Fact]
     public void NahledSeznamUzivateluListsTheUsersOfOnlyTheLastList()
     {
-        var nahled = Preview(new NahledSeznamUzivatelu(), "SeznamUzivatelu1.xml");
+        var nahled = Preview(new NahledSeznamUzivatelu(), "NahledSeznamUzivatelu.xml");
 
-        Assert.Equal(new[] { "U-1", "U-2" }, Column(nahled, "dataGridViewUzivatel", "IdUzivatele"));
+        Assert.Equal(new[] { "U-11", "U-12" }, Column(nahled, "dataGridViewUzivatel", "IdUzivatele"));
         Assert.Equal(new[] { "Novák", "Svobodová" }, Column(nahled, "dataGridViewUzivatel", "Prijmeni"));
         Assert.Equal(new[] { "Podatelna", "Spisovna" }, Column(nahled, "dataGridViewUzivatel", "OrganizacniJednotka"));
 
-        Preview(nahled, "SeznamUzivatelu2.xml");
+        Preview(nahled, "ExportSeznamUzivatelu.xml");
 
-        Assert.Equal(new[] { "U-3" }, Column(nahled, "dataGridViewUzivatel", "IdUzivatele"));
+        Assert.Equal(new[] { "U-1", "U-2" }, Column(nahled, "dataGridViewUzivatel", "IdUzivatele"));
     }
 
     [Fact]

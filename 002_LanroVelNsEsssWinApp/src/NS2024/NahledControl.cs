@@ -49,8 +49,8 @@ namespace LanroVel.NsEsss.WinApp.NS2024
             SetItem("Forma", "Forma");
             SetItem("Forma", "Forma");
 
-            SetItem("EvidencePoradi", "Evidence/Poradi");
-            SetItem("EvidenceObdobiId", "Evidence/ObdobiId");
+            SetItem("EvidencePoradi", "Evidence/EvidencePoradi");
+            SetItem("EvidenceObdobiId", "Evidence/EvidenceObdobiId");
             SetItem("BarCode", "BarCode");
             SetItem("Nazev", "Nazev");
             SetItem("Popis", "Popis");
