@@ -2,6 +2,8 @@
 // package registry serves. It keeps only what this project calls: the text as RTF (Rtf) and the
 // toolbar switches the designers set (ToolbarVisible and the Show* properties, each showing or
 // hiding its toolbar button). Underneath are a plain ToolStrip and RichTextBox.
+using System.Text.RegularExpressions;
+
 namespace RichTextBoxExtended;
 
 public class RichTextBoxExtended : UserControl
@@ -59,9 +61,27 @@ public class RichTextBoxExtended : UserControl
         richTextBox.SelectionFont = new Font(font, font.Style ^ style);
     });
 
+    /// <summary>
+    /// Mono's RichTextBox writes a character above 255 as \'hhh, which no reader (Mono's own neither)
+    /// takes back, so Czech notes came back garbled. Each \' escape it writes is the next non-ASCII
+    /// character of the text: such escapes are written as \uN? instead.
+    /// </summary>
     public string Rtf
     {
-        get => richTextBox.Rtf;
+        get
+        {
+            string rtf = richTextBox.Rtf;
+            if (!rtf.Contains(@"{\*\generator Mono RichTextBox;}"))
+                return rtf;
+            var chars = richTextBox.Text.Where(c => c > 127).GetEnumerator();
+            return Regex.Replace(rtf, @"\\'([0-9A-F]+)", m =>
+            {
+                string hex = chars.MoveNext() ? ((int)chars.Current).ToString("X2") : null;
+                if (hex == null || !m.Groups[1].Value.StartsWith(hex))
+                    return m.Value;
+                return $@"\u{(short)chars.Current}?{m.Groups[1].Value.Substring(hex.Length)}";
+            });
+        }
         set => richTextBox.Rtf = value;
     }
 

@@ -38,6 +38,8 @@ public partial class MainForm : Form
     {
         switch (test.Id)
         {
+            case AtestaceTypTestuEnum.ExportSpisovehoPlanu: return new TestExportSpisovehoPlanuForm(_manager, _atestace, test, createNew);
+            case AtestaceTypTestuEnum.ExportTransakcniLogSystemu: return new TestExportTransakcniLogSystemuForm(_manager, _atestace, test, createNew);
             default: return null;
         }
     }

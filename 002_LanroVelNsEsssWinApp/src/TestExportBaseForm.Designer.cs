@@ -239,8 +239,8 @@ partial class TestExportBaseForm
     internal ToolStripStatusLabel tsslStavXml;
     internal TextBox tbxValidace;
     protected SplitContainer splitContainerMain;
-    protected RichTextBoxExtended.RichTextBoxExtended rtfTestPopis;
+    protected internal RichTextBoxExtended.RichTextBoxExtended rtfTestPopis;
     protected SplitContainer splitContainerPrava;
-    protected FastColoredTextBoxNS.FastColoredTextBox fctb;
+    protected internal FastColoredTextBoxNS.FastColoredTextBox fctb;
     private OpenFileDialog openFileDialogXml;
 }

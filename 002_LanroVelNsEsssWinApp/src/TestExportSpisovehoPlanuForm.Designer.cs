@@ -314,7 +314,6 @@ partial class TestExportSpisovehoPlanuForm
         tbxFilter.Anchor = AnchorStyles.Top | AnchorStyles.Right;
         tbxFilter.Location = new Point(204, 4);
         tbxFilter.Name = "tbxFilter";
-        tbxFilter.PlaceholderText = "Rychlý filter - zadejte hledaný text";
         tbxFilter.Size = new Size(143, 23);
         tbxFilter.TabIndex = 1;
         tbxFilter.TextChanged += tbxFilter_TextChanged;

@@ -2,6 +2,7 @@ using LanroVel.NsEsss.Atestace;
 using LanroVel.NsEsss.Data;
 using FastColoredTextBoxNS;
 using System.Xml;
+using static LanroVel.NsEsss.WinApp.NS2024.NahledControl;
 
 namespace LanroVel.NsEsss.WinApp;
 

@@ -130,7 +130,6 @@ namespace LanroVel.NsEsss.WinApp
             tbxFilter.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             tbxFilter.Location = new Point(248, 4);
             tbxFilter.Name = "tbxFilter";
-            tbxFilter.PlaceholderText = "Rychlý filter - zadejte hledaný text";
             tbxFilter.Size = new Size(143, 23);
             tbxFilter.TabIndex = 2;
             tbxFilter.TextChanged += tbxFilter_TextChanged;
@@ -246,7 +245,6 @@ namespace LanroVel.NsEsss.WinApp
             tbxFilterParams.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             tbxFilterParams.Location = new Point(247, 3);
             tbxFilterParams.Name = "tbxFilterParams";
-            tbxFilterParams.PlaceholderText = "Rychlý filter - zadejte hledaný text";
             tbxFilterParams.Size = new Size(143, 23);
             tbxFilterParams.TabIndex = 3;
             tbxFilterParams.TextChanged += tbxFilterParams_TextChanged;

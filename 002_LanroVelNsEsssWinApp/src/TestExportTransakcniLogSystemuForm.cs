@@ -4,6 +4,7 @@ using LanroVel.NsEsss.Data;
 using System.Xml;
 
 using static LanroVel.NsEsss.WinApp.NS2024.TransakcniLogSystemuDataSet;
+using static LanroVel.NsEsss.WinApp.NS2024.NahledControl;
 
 namespace LanroVel.NsEsss.WinApp;
 

@@ -6,6 +6,7 @@ using Xunit;
 
 namespace LanroVel.NsEsss.Tests.WinApp;
 
+[Collection("WinForms")]
 public class MainFormTests : IDisposable
 {
     readonly string root = Path.Combine(Path.GetTempPath(), "atestace-" + Guid.NewGuid().ToString("N"));

@@ -17,6 +17,7 @@ namespace LanroVel.NsEsss.Tests.WinApp;
 /// of each repeated part (tests/Data/Nahled*.xml), then from the shared sample of the same kind
 /// (tests/Data/Export*.xml), which must replace it.
 /// </summary>
+[Collection("WinForms")]
 public class NahledTests : IDisposable
 {
     readonly Form form = new() { Width = 1000, Height = 700 };

@@ -272,7 +272,7 @@ namespace LanroVel.NsEsss.WinApp.NS2024
                 currentRow[itemName] = DBNull.Value;
         }
 
-        public string GetValue(XmlNode xmlNode, XmlNamespaceManager nsmgr, string xpath)
+        public static string GetValue(XmlNode xmlNode, XmlNamespaceManager nsmgr, string xpath)
         {
             string retValue = "";
             // The xpath is used as given, without the "doc" prefix that SetItem adds. A missing
@@ -315,7 +315,7 @@ namespace LanroVel.NsEsss.WinApp.NS2024
                 retValue = true;
             return retValue;
         }
-        public DateTime? GetValueDateTime(XmlNode xmlNode, XmlNamespaceManager nsmgr, string xpath)
+        public static DateTime? GetValueDateTime(XmlNode xmlNode, XmlNamespaceManager nsmgr, string xpath)
         {
             DateTime? retValue = null;
             XmlNode? node = xmlNode.SelectSingleNode(xpath, nsmgr);
@@ -329,7 +329,7 @@ namespace LanroVel.NsEsss.WinApp.NS2024
             }
             return retValue;
         }
-        public int? GetValueNumber(XmlNode xmlNode, XmlNamespaceManager nsmgr, string xpath)
+        public static int? GetValueNumber(XmlNode xmlNode, XmlNamespaceManager nsmgr, string xpath)
         {
             int? retValue = null;
             XmlNode? node = xmlNode.SelectSingleNode(xpath, nsmgr);
@@ -430,9 +430,10 @@ namespace LanroVel.NsEsss.WinApp.NS2024
             return sb.ToString();
         }
 
-        public void SaveAsExcel(DataGridView gridGridView, DataTable dataTable)
+        public static void SaveAsExcel(DataGridView gridGridView, DataTable dataTable)
         {
             var folder =  Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
+            using var saveFileDialogExcel = new SaveFileDialog { DefaultExt = "xlsx", FileName = "SpisovýPlán.xlsx", Title = "Uložit jako Excel" };
             saveFileDialogExcel.InitialDirectory = folder;
             // Cancelling the dialog writes nothing.
             if (saveFileDialogExcel.ShowDialog() == DialogResult.OK)
@@ -477,14 +478,7 @@ namespace LanroVel.NsEsss.WinApp.NS2024
         /// </summary>
         private void InitializeComponent()
         {
-            this.saveFileDialogExcel = new System.Windows.Forms.SaveFileDialog();
             this.SuspendLayout();
-            // 
-            // saveFileDialogExcel
-            // 
-            this.saveFileDialogExcel.DefaultExt = "xlsx";
-            this.saveFileDialogExcel.FileName = "SpisovýPlán.xlsx";
-            this.saveFileDialogExcel.Title = "Uložit jako Excel";
             // 
             // NahledControl
             // 
@@ -497,7 +491,6 @@ namespace LanroVel.NsEsss.WinApp.NS2024
 
         #endregion
 
-        private System.Windows.Forms.SaveFileDialog saveFileDialogExcel;
         private System.ComponentModel.IContainer components = null;
     }
 
