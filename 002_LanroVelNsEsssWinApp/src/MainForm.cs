@@ -34,12 +34,29 @@ public partial class MainForm : Form
     /// The form of a test kind, or null while that kind's form is not in the build. Each form
     /// joins here with one line.
     /// </summary>
-    Form CreateTestForm(AtestaceTestDto test, bool createNew)
+    internal Form CreateTestForm(AtestaceTestDto test, bool createNew)
     {
         switch (test.Id)
         {
             case AtestaceTypTestuEnum.ExportSpisovehoPlanu: return new TestExportSpisovehoPlanuForm(_manager, _atestace, test, createNew);
             case AtestaceTypTestuEnum.ExportTransakcniLogSystemu: return new TestExportTransakcniLogSystemuForm(_manager, _atestace, test, createNew);
+            case AtestaceTypTestuEnum.CallWsTest: return new TestCallWsTestForm(_manager, _atestace, test, createNew);
+            case AtestaceTypTestuEnum.CallWsDavka1: return new TestCallWsDavka1Form(_manager, _atestace, test, createNew);
+            case AtestaceTypTestuEnum.CallWsDavka2: return new TestCallWsDavka2Form(_manager, _atestace, test, createNew);
+            case AtestaceTypTestuEnum.CallWsDavka21: return new TestCallWsDavka21Form(_manager, _atestace, test, createNew);
+            case AtestaceTypTestuEnum.CallWsDavka3: return new TestCallWsDavka3Form(_manager, _atestace, test, createNew);
+            case AtestaceTypTestuEnum.CallWsDavka4: return new TestCallWsDavka4Form(_manager, _atestace, test, createNew);
+            case AtestaceTypTestuEnum.CallWsDavka41: return new TestCallWsDavka41Form(_manager, _atestace, test, createNew);
+            case AtestaceTypTestuEnum.CallWsDavka42: return new TestCallWsDavka42Form(_manager, _atestace, test, createNew);
+            case AtestaceTypTestuEnum.CallWsDavka5: return new TestCallWsDavka5Form(_manager, _atestace, test, createNew);
+            case AtestaceTypTestuEnum.CallWsDavka51: return new TestCallWsDavka51Form(_manager, _atestace, test, createNew);
+            case AtestaceTypTestuEnum.CallWsDavka52: return new TestCallWsDavka52Form(_manager, _atestace, test, createNew);
+            case AtestaceTypTestuEnum.CallWsDavka6: return new TestCallWsDavka6Form(_manager, _atestace, test, createNew);
+            case AtestaceTypTestuEnum.CallWsDavka7: return new TestCallWsDavka7Form(_manager, _atestace, test, createNew);
+            case AtestaceTypTestuEnum.CallWsDavka8: return new TestCallWsDavka8Form(_manager, _atestace, test, createNew);
+            case AtestaceTypTestuEnum.CallWsDavka81: return new TestCallWsDavka81Form(_manager, _atestace, test, createNew);
+            case AtestaceTypTestuEnum.CallWsDavka82: return new TestCallWsDavka82Form(_manager, _atestace, test, createNew);
+            case AtestaceTypTestuEnum.CallWsDavka9: return new TestCallWsDavka9Form(_manager, _atestace, test, createNew);
             default: return null;
         }
     }

@@ -50,8 +50,6 @@ public partial class TestExportBaseForm : Form
     /// <summary>The copy of the checked XML beside the test data.</summary>
     string XmlCopyFilePath => Path.ChangeExtension(AtestaceTestDataFilePath, ".export.xml");
 
-    string VersionPath => Path.GetDirectoryName(AtestaceTestDataFilePath);
-
     /// <summary>Sets xmlRootElementName (and xmlRootElementNameSpace when not the file plan's).</summary>
     public virtual void SetTestParams() { }
 
@@ -73,8 +71,7 @@ public partial class TestExportBaseForm : Form
         base.OnLoad(e);
         if (atestaceTestExportData == null)
             return;
-        if (!string.IsNullOrEmpty(atestaceTestExportData.TestDescriptionRtfFile) && File.Exists(Path.Combine(VersionPath, atestaceTestExportData.TestDescriptionRtfFile)))
-            rtfTestPopis.Rtf = File.ReadAllText(Path.Combine(VersionPath, atestaceTestExportData.TestDescriptionRtfFile));
+        TestPrubeh.LoadNotes(rtfTestPopis, atestaceTestExportData, AtestaceTestDataFilePath);
         if (File.Exists(XmlCopyFilePath))
         {
             fctb.Text = File.ReadAllText(XmlCopyFilePath);
@@ -108,11 +105,7 @@ public partial class TestExportBaseForm : Form
         string xmlText = fctb.Text;
         atestaceTestExportData.ValidationResults = new NsEssl2024XmlValidator(xmlText).KomplexXmlValidation(xmlText, xmlRootElementName, xmlRootElementNameSpace);
         atestaceTestExportData.XmlBylPrekontrolovan = true;
-        var now = DateTime.Now;
-        atestaceTestExportData.TestStarted ??= now;
-        atestaceTestExportData.TestCompleted = null;
-        atestaceTestExportData.TestWasSuccessful = null;
-        SetTestStatus(AtestaceStatusEnum.Opened, now, null);
+        TestPrubeh.Start(_atestaceTest, atestaceTestExportData);
         ShowPreview();
         ShowStatus();
     }
@@ -120,11 +113,7 @@ public partial class TestExportBaseForm : Form
     /// <summary>The tester's verdict: closes the test and its version with that result and saves.</summary>
     public void SetTestResult(bool success)
     {
-        var now = DateTime.Now;
-        atestaceTestExportData.TestStarted ??= now;
-        atestaceTestExportData.TestCompleted = now;
-        atestaceTestExportData.TestWasSuccessful = success;
-        SetTestStatus(success ? AtestaceStatusEnum.ClosedSuccess : AtestaceStatusEnum.ClosedFailure, now, now);
+        TestPrubeh.SetResult(_atestaceTest, atestaceTestExportData, success);
         SaveTest();
     }
 
@@ -133,20 +122,10 @@ public partial class TestExportBaseForm : Form
     {
         if (!string.IsNullOrEmpty(fctb.Text))
             File.WriteAllText(XmlCopyFilePath, fctb.Text);
-        atestaceTestExportData.TestDescriptionRtfFile = Path.GetFileName(Path.ChangeExtension(AtestaceTestDataFilePath, ".rtf"));
-        File.WriteAllText(Path.Combine(VersionPath, atestaceTestExportData.TestDescriptionRtfFile), rtfTestPopis.Rtf);
+        TestPrubeh.SaveNotes(rtfTestPopis, atestaceTestExportData, AtestaceTestDataFilePath);
         SaveTypeTestData();
         _manager.SaveAtestace(_atestace);
         ShowStatus();
-    }
-
-    void SetTestStatus(AtestaceStatusEnum status, DateTime now, DateTime? to)
-    {
-        var verze = _atestaceTest.CurrentTestVersion;
-        _atestaceTest.Status = verze.Status = status;
-        _atestaceTest.From ??= now;
-        verze.From ??= now;
-        _atestaceTest.To = verze.To = to;
     }
 
     void ShowPreview()
@@ -165,8 +144,7 @@ public partial class TestExportBaseForm : Form
     void ShowStatus()
     {
         var data = atestaceTestExportData;
-        tsslStavTestu.Text = $"Stav testu: {_atestaceTest.Status.GetDescription()}"
-            + (data.TestWasSuccessful == null ? "" : $", výsledek: {(data.TestWasSuccessful.Value ? "úspěšný" : "neúspěšný")} ({data.TestCompletedTxt})");
+        tsslStavTestu.Text = TestPrubeh.StatusText(_atestaceTest, data);
         if (!data.XmlBylPrekontrolovan)
         {
             tsslStavXml.Text = data.XmlBylNacten ? "XML načteno, nezkontrolováno" : "XML nenačteno";
