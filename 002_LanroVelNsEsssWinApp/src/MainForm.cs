@@ -40,6 +40,7 @@ public partial class MainForm : Form
         {
             case AtestaceTypTestuEnum.ExportSpisovehoPlanu: return new TestExportSpisovehoPlanuForm(_manager, _atestace, test, createNew);
             case AtestaceTypTestuEnum.ExportTransakcniLogSystemu: return new TestExportTransakcniLogSystemuForm(_manager, _atestace, test, createNew);
+            case AtestaceTypTestuEnum.ExportDavky: return new TestExportDavkyForm(_manager, _atestace, test, createNew);
             case AtestaceTypTestuEnum.CallWsTest: return new TestCallWsTestForm(_manager, _atestace, test, createNew);
             case AtestaceTypTestuEnum.CallWsDavka1: return new TestCallWsDavka1Form(_manager, _atestace, test, createNew);
             case AtestaceTypTestuEnum.CallWsDavka2: return new TestCallWsDavka2Form(_manager, _atestace, test, createNew);

@@ -89,7 +89,7 @@ public partial class TestExportBaseForm : Form
     }
 
     /// <summary>Loads the exported XML from a file into the editor and checks it.</summary>
-    public void LoadXmlFile(string fileName)
+    public virtual void LoadXmlFile(string fileName)
     {
         fctb.Text = File.ReadAllText(fileName);
         atestaceTestExportData.XmlBylNacten = true;

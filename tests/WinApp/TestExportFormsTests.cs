@@ -90,4 +90,31 @@ public class TestExportFormsTests : IDisposable
         Assert.Contains(error, form.tbxValidace.Text);
         Assert.Equal(rows, form.dataGridViewSpisovyPlan.Rows.Count);
     }
+
+    [Fact]
+    public void BatchItemsShowExactlyTheMissingFileAndTheWrongDigestAndAreSaved()
+    {
+        string davka = Directory.CreateDirectory(Path.Combine(root, "davka")).FullName;
+        foreach (var name in new[] { "ExportDokument.xml", "ExportSpis.xml", "ExportSeznamUzivatelu.xml" })
+            File.Copy(Samples.PathOf(name), Path.Combine(davka, name));
+        File.WriteAllText(Path.Combine(davka, "Manifest.xml"), Samples.Read("Manifest.xml").Replace("c57f7bbabaed", "000000000000"));
+        using var form = Open(atestace, AtestaceTypTestuEnum.ExportDavky, (m, a, t, n) => new TestExportDavkyForm(m, a, t, n));
+        form.LoadXmlFile(Path.Combine(davka, "Manifest.xml"));
+
+        Assert.Equal("XML je platné", form.tsslStavXml.Text);
+        var test = atestace.Tests.Single(t => t.Id == AtestaceTypTestuEnum.ExportDavky);
+        form.tsbUlozit.PerformClick();
+        var saved = manager.LoadObject<AtestaceExportDavkyDto>(MainForm.TestDataFilePath(manager, atestace, test));
+        Assert.True(saved.VsechnyXmlBylyPrekontrolovany);
+        Assert.Equal(new[] { "DOK-1 True True True", "SPIS-1 True False True", "SOU-1 False False False", "UZIVATELE True True True" },
+            saved.polozky.Select(p => $"{p.IdEntity} {p.fileExists} {p.fileHashCorrect} {p.fileXmlCorrect}"));
+        Assert.Equal(Path.Combine(davka, "ExportSpis.xml"), saved.polozky[1].localFullFileName);
+        Assert.Equal("Položek dávky: 4, v pořádku: 2, s chybou: 2", form.lbSouhrn.Text);
+
+        form.dataGridViewPolozky.CurrentCell = form.dataGridViewPolozky.Rows[1].Cells[0];
+        Application.DoEvents();
+        Assert.True(form.nahledSpisu.Visible);
+        Assert.Equal("Náhled: Spis SPIS-1 (ExportSpis.xml)", form.lbNahled.Text);
+        Assert.Equal(1, ((DataGridView)form.nahledSpisu.Controls.Find("dataGridViewSpis", true).Single()).Rows.Count);
+    }
 }
