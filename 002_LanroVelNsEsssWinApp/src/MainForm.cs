@@ -58,6 +58,20 @@ public partial class MainForm : Form
             case AtestaceTypTestuEnum.CallWsDavka81: return new TestCallWsDavka81Form(_manager, _atestace, test, createNew);
             case AtestaceTypTestuEnum.CallWsDavka82: return new TestCallWsDavka82Form(_manager, _atestace, test, createNew);
             case AtestaceTypTestuEnum.CallWsDavka9: return new TestCallWsDavka9Form(_manager, _atestace, test, createNew);
+            case AtestaceTypTestuEnum.CallCiselnikySeznam: return new TestCallCiselnikySeznamForm(_manager, _atestace, test, createNew);
+            case AtestaceTypTestuEnum.CallCiselnikZadost: return new TestCallCiselnikZadostForm(_manager, _atestace, test, createNew);
+            case AtestaceTypTestuEnum.CallSouborZadost: return new TestCallSouborZadostForm(_manager, _atestace, test, createNew);
+            case AtestaceTypTestuEnum.CallProfilDokumentuZadost: return new TestCallProfilDokumentuZadostForm(_manager, _atestace, test, createNew);
+            case AtestaceTypTestuEnum.CallProfilSpisuZadost: return new TestCallProfilSpisuZadostForm(_manager, _atestace, test, createNew);
+            case AtestaceTypTestuEnum.CallProfilTypovehoSpisuZadost: return new TestCallProfilTypovehoSpisuZadostForm(_manager, _atestace, test, createNew);
+            case AtestaceTypTestuEnum.CallDavkySeznam: return new TestCallDavkySeznamForm(_manager, _atestace, test, createNew);
+            case AtestaceTypTestuEnum.CallDavkaZadost: return new TestCallDavkaZadostForm(_manager, _atestace, test, createNew);
+            case AtestaceTypTestuEnum.CallDokumentZalozeni: return new TestCallDokumentZalozeniForm(_manager, _atestace, test, createNew);
+            case AtestaceTypTestuEnum.CallSpisZalozeni: return new TestCallSpisZalozeniForm(_manager, _atestace, test, createNew);
+            case AtestaceTypTestuEnum.CallOsobaZalozeni: return new TestCallOsobaZalozeniForm(_manager, _atestace, test, createNew);
+            case AtestaceTypTestuEnum.CallOsobaUprava: return new TestCallOsobaUpravaForm(_manager, _atestace, test, createNew);
+            case AtestaceTypTestuEnum.CallProfilOsobyZadost: return new TestCallProfilOsobyZadostForm(_manager, _atestace, test, createNew);
+            case AtestaceTypTestuEnum.CallOsobySeznam: return new TestCallOsobySeznamForm(_manager, _atestace, test, createNew);
             default: return null;
         }
     }

@@ -419,4 +419,288 @@ namespace LanroVel.NsEsss.WinApp
 
     }
 
+    // Seznam číselníků
+    internal class TestCallCiselnikySeznamForm : TestCallWsBaseForm
+    {
+        public TestCallCiselnikySeznamForm() : base() { }
+        public TestCallCiselnikySeznamForm(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
+            : base(manager, atestace, atestaceTest, createNew)
+        { }
+
+        public override void SetTestParams()
+        {
+            SoapAction = "CiselnikySeznam";
+            xmlRootElementName = SoapAction + "Response";
+            inXmlRootElementName = SoapAction + "Request";
+            inXmlFirstChildElementName = "Autorizace";
+            TeplateDataDir = SoapAction;
+            TeplateDataFile = SoapAction + ".xml";
+        }
+    }
+
+    // Obsah číselníku
+    internal class TestCallCiselnikZadostForm : TestCallWsBaseForm
+    {
+        public TestCallCiselnikZadostForm() : base() { }
+        public TestCallCiselnikZadostForm(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
+            : base(manager, atestace, atestaceTest, createNew)
+        { }
+
+        public override void SetTestParams()
+        {
+            SoapAction = "CiselnikZadost";
+            xmlRootElementName = SoapAction + "Response";
+            inXmlRootElementName = SoapAction + "Request";
+            inXmlFirstChildElementName = "IdCiselniku";
+            TeplateDataDir = SoapAction;
+            TeplateDataFile = SoapAction + ".xml";
+        }
+
+        // The test data is AtestaceTestCallCiselnikZadostDto: the base's DataContract serializer is bound to the type it is given.
+        protected override AtestaceTestCallWsDto CreateTypeTestData() => new AtestaceTestCallCiselnikZadostDto();
+
+        protected override void LoadTypeTestData() =>
+            atestaceTestCallWsData = _manager.LoadObject<AtestaceTestCallCiselnikZadostDto>(AtestaceTestDataFilePath);
+
+        protected override void SaveTypeTestData() =>
+            _manager.SaveObject((AtestaceTestCallCiselnikZadostDto)atestaceTestCallWsData, AtestaceTestDataFilePath);
+    }
+
+    // Obsah komponenty
+    internal class TestCallSouborZadostForm : TestCallWsBaseForm
+    {
+        public TestCallSouborZadostForm() : base() { }
+        public TestCallSouborZadostForm(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
+            : base(manager, atestace, atestaceTest, createNew)
+        { }
+
+        public override void SetTestParams()
+        {
+            SoapAction = "SouborZadost";
+            xmlRootElementName = SoapAction + "Response";
+            inXmlRootElementName = SoapAction + "Request";
+            inXmlFirstChildElementName = "Soubor";
+            TeplateDataDir = SoapAction;
+            TeplateDataFile = SoapAction + ".xml";
+        }
+    }
+
+    // Popisná data dokumentu
+    internal class TestCallProfilDokumentuZadostForm : TestCallWsBaseForm
+    {
+        public TestCallProfilDokumentuZadostForm() : base() { }
+        public TestCallProfilDokumentuZadostForm(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
+            : base(manager, atestace, atestaceTest, createNew)
+        { }
+
+        public override void SetTestParams()
+        {
+            SoapAction = "ProfilDokumentuZadost";
+            xmlRootElementName = SoapAction + "Response";
+            inXmlRootElementName = SoapAction + "Request";
+            inXmlFirstChildElementName = "DokumentId";
+            TeplateDataDir = SoapAction;
+            TeplateDataFile = SoapAction + ".xml";
+        }
+
+        // The test data is AtestaceTestCallProfilDokumentuZadostDto: the base's DataContract serializer is bound to the type it is given.
+        protected override AtestaceTestCallWsDto CreateTypeTestData() => new AtestaceTestCallProfilDokumentuZadostDto();
+
+        protected override void LoadTypeTestData() =>
+            atestaceTestCallWsData = _manager.LoadObject<AtestaceTestCallProfilDokumentuZadostDto>(AtestaceTestDataFilePath);
+
+        protected override void SaveTypeTestData() =>
+            _manager.SaveObject((AtestaceTestCallProfilDokumentuZadostDto)atestaceTestCallWsData, AtestaceTestDataFilePath);
+    }
+
+    // Popisná data spisu
+    internal class TestCallProfilSpisuZadostForm : TestCallWsBaseForm
+    {
+        public TestCallProfilSpisuZadostForm() : base() { }
+        public TestCallProfilSpisuZadostForm(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
+            : base(manager, atestace, atestaceTest, createNew)
+        { }
+
+        public override void SetTestParams()
+        {
+            SoapAction = "ProfilSpisuZadost";
+            xmlRootElementName = SoapAction + "Response";
+            inXmlRootElementName = SoapAction + "Request";
+            inXmlFirstChildElementName = "SpisId";
+            TeplateDataDir = SoapAction;
+            TeplateDataFile = SoapAction + ".xml";
+        }
+    }
+
+    // Popisná data typového spisu
+    internal class TestCallProfilTypovehoSpisuZadostForm : TestCallWsBaseForm
+    {
+        public TestCallProfilTypovehoSpisuZadostForm() : base() { }
+        public TestCallProfilTypovehoSpisuZadostForm(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
+            : base(manager, atestace, atestaceTest, createNew)
+        { }
+
+        public override void SetTestParams()
+        {
+            SoapAction = "ProfilTypovehoSpisuZadost";
+            xmlRootElementName = SoapAction + "Response";
+            inXmlRootElementName = SoapAction + "Request";
+            inXmlFirstChildElementName = "TypovySpisId";
+            TeplateDataDir = SoapAction;
+            TeplateDataFile = SoapAction + ".xml";
+        }
+    }
+
+    // Seznam dávek rozhraní
+    internal class TestCallDavkySeznamForm : TestCallWsBaseForm
+    {
+        public TestCallDavkySeznamForm() : base() { }
+        public TestCallDavkySeznamForm(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
+            : base(manager, atestace, atestaceTest, createNew)
+        { }
+
+        public override void SetTestParams()
+        {
+            SoapAction = "DavkySeznam";
+            xmlRootElementName = SoapAction + "Response";
+            inXmlRootElementName = SoapAction + "Request";
+            inXmlFirstChildElementName = "Autorizace";
+            TeplateDataDir = SoapAction;
+            TeplateDataFile = SoapAction + ".xml";
+        }
+    }
+
+    // Obsah dávky rozhraní
+    internal class TestCallDavkaZadostForm : TestCallWsBaseForm
+    {
+        public TestCallDavkaZadostForm() : base() { }
+        public TestCallDavkaZadostForm(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
+            : base(manager, atestace, atestaceTest, createNew)
+        { }
+
+        public override void SetTestParams()
+        {
+            SoapAction = "DavkaZadost";
+            xmlRootElementName = SoapAction + "Response";
+            inXmlRootElementName = SoapAction + "Request";
+            inXmlFirstChildElementName = "Davka";
+            TeplateDataDir = SoapAction;
+            TeplateDataFile = SoapAction + ".xml";
+        }
+    }
+
+    // Založení dokumentu
+    internal class TestCallDokumentZalozeniForm : TestCallWsBaseForm
+    {
+        public TestCallDokumentZalozeniForm() : base() { }
+        public TestCallDokumentZalozeniForm(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
+            : base(manager, atestace, atestaceTest, createNew)
+        { }
+
+        public override void SetTestParams()
+        {
+            SoapAction = "DokumentZalozeni";
+            xmlRootElementName = SoapAction + "Response";
+            inXmlRootElementName = SoapAction + "Request";
+            inXmlFirstChildElementName = "ProfilDokumentu";
+            TeplateDataDir = SoapAction;
+            TeplateDataFile = SoapAction + ".xml";
+        }
+    }
+
+    // Založení spisu
+    internal class TestCallSpisZalozeniForm : TestCallWsBaseForm
+    {
+        public TestCallSpisZalozeniForm() : base() { }
+        public TestCallSpisZalozeniForm(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
+            : base(manager, atestace, atestaceTest, createNew)
+        { }
+
+        public override void SetTestParams()
+        {
+            SoapAction = "SpisZalozeni";
+            xmlRootElementName = SoapAction + "Response";
+            inXmlRootElementName = SoapAction + "Request";
+            inXmlFirstChildElementName = "ProfilSpisu";
+            TeplateDataDir = SoapAction;
+            TeplateDataFile = SoapAction + ".xml";
+        }
+    }
+
+    // Založení osoby
+    internal class TestCallOsobaZalozeniForm : TestCallWsBaseForm
+    {
+        public TestCallOsobaZalozeniForm() : base() { }
+        public TestCallOsobaZalozeniForm(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
+            : base(manager, atestace, atestaceTest, createNew)
+        { }
+
+        public override void SetTestParams()
+        {
+            SoapAction = "OsobaZalozeni";
+            xmlRootElementName = SoapAction + "Response";
+            inXmlRootElementName = SoapAction + "Request";
+            inXmlFirstChildElementName = "Subjekt";
+            TeplateDataDir = SoapAction;
+            TeplateDataFile = SoapAction + ".xml";
+        }
+    }
+
+    // Editace osoby
+    internal class TestCallOsobaUpravaForm : TestCallWsBaseForm
+    {
+        public TestCallOsobaUpravaForm() : base() { }
+        public TestCallOsobaUpravaForm(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
+            : base(manager, atestace, atestaceTest, createNew)
+        { }
+
+        public override void SetTestParams()
+        {
+            SoapAction = "OsobaUprava";
+            xmlRootElementName = SoapAction + "Response";
+            inXmlRootElementName = SoapAction + "Request";
+            inXmlFirstChildElementName = "Subjekt";
+            TeplateDataDir = SoapAction;
+            TeplateDataFile = SoapAction + ".xml";
+        }
+    }
+
+    // Popisná data osoby
+    internal class TestCallProfilOsobyZadostForm : TestCallWsBaseForm
+    {
+        public TestCallProfilOsobyZadostForm() : base() { }
+        public TestCallProfilOsobyZadostForm(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
+            : base(manager, atestace, atestaceTest, createNew)
+        { }
+
+        public override void SetTestParams()
+        {
+            SoapAction = "ProfilOsobyZadost";
+            xmlRootElementName = SoapAction + "Response";
+            inXmlRootElementName = SoapAction + "Request";
+            inXmlFirstChildElementName = "Identifikator";
+            TeplateDataDir = SoapAction;
+            TeplateDataFile = SoapAction + ".xml";
+        }
+    }
+
+    // Seznam osob
+    internal class TestCallOsobySeznamForm : TestCallWsBaseForm
+    {
+        public TestCallOsobySeznamForm() : base() { }
+        public TestCallOsobySeznamForm(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
+            : base(manager, atestace, atestaceTest, createNew)
+        { }
+
+        public override void SetTestParams()
+        {
+            SoapAction = "OsobySeznam";
+            xmlRootElementName = SoapAction + "Response";
+            inXmlRootElementName = SoapAction + "Request";
+            inXmlFirstChildElementName = "Autorizace";
+            TeplateDataDir = SoapAction;
+            TeplateDataFile = SoapAction + ".xml";
+        }
+    }
+
 }

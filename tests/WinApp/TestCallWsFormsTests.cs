@@ -110,6 +110,20 @@ public class TestCallWsFormsTests : IDisposable
     [InlineData(AtestaceTypTestuEnum.CallWsDavka81)]
     [InlineData(AtestaceTypTestuEnum.CallWsDavka82)]
     [InlineData(AtestaceTypTestuEnum.CallWsDavka9)]
+    [InlineData(AtestaceTypTestuEnum.CallCiselnikySeznam)]
+    [InlineData(AtestaceTypTestuEnum.CallCiselnikZadost)]
+    [InlineData(AtestaceTypTestuEnum.CallSouborZadost)]
+    [InlineData(AtestaceTypTestuEnum.CallProfilDokumentuZadost)]
+    [InlineData(AtestaceTypTestuEnum.CallProfilSpisuZadost)]
+    [InlineData(AtestaceTypTestuEnum.CallProfilTypovehoSpisuZadost)]
+    [InlineData(AtestaceTypTestuEnum.CallDavkySeznam)]
+    [InlineData(AtestaceTypTestuEnum.CallDavkaZadost)]
+    [InlineData(AtestaceTypTestuEnum.CallDokumentZalozeni)]
+    [InlineData(AtestaceTypTestuEnum.CallSpisZalozeni)]
+    [InlineData(AtestaceTypTestuEnum.CallOsobaZalozeni)]
+    [InlineData(AtestaceTypTestuEnum.CallOsobaUprava)]
+    [InlineData(AtestaceTypTestuEnum.CallProfilOsobyZadost)]
+    [InlineData(AtestaceTypTestuEnum.CallOsobySeznam)]
     public void TemplateWithDefaultParamsPassesItsCheck(AtestaceTypTestuEnum kind)
     {
         using var form = Open(kind);
@@ -135,6 +149,22 @@ public class TestCallWsFormsTests : IDisposable
         Assert.Contains("<HodnotaID>Dokdav001</HodnotaID>", reopened.fctb.Text);
         Assert.Contains("UdalostiResponse", reopened.fctbOdpoved.Text);
         Assert.StartsWith("Stav testu: Ukončen úspěšně, výsledek: úspěšný", reopened.tsslStavTestu.Text);
+    }
+
+    // The eSSL answers a profile request with what an earlier batch created and edited (dávka 1).
+    [Fact]
+    public void ProfilDokumentuZadostGetsTheProfileOfTheDocumentOfBatch1()
+    {
+        SetParam(TestParamsEnum.url, StartStandIn());
+        using (var davka = Open(AtestaceTypTestuEnum.CallWsDavka1))
+            Call(davka);
+        using var form = Open(AtestaceTypTestuEnum.CallProfilDokumentuZadost);
+
+        Call(form);
+
+        Assert.Equal("Odpověď je platná", form.tsslStavVolani.Text);
+        Assert.Contains("<HodnotaID>Dokdav001</HodnotaID>", form.fctbOdpoved.Text);
+        Assert.Contains("<Nazev>Stížnost na hluk z provozovny – doplněná</Nazev>", form.fctbOdpoved.Text);
     }
 
     // A parameter that breaks the request (a quote inside an attribute) stops the test before the call.
