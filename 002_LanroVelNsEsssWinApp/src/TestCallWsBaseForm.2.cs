@@ -3,6 +3,7 @@ using LanroVel.NsEsss.Data;
 using LanroVel.NsEsss.Validator;
 using LanroVel.NsEsss.WsCaller;
 using System.Net.Http;
+using static LanroVel.NsEsss.WinApp.NS2024.NahledControl;
 
 namespace LanroVel.NsEsss.WinApp;
 
@@ -16,8 +17,6 @@ namespace LanroVel.NsEsss.WinApp;
 /// </summary>
 public partial class TestCallWsBaseForm : Form
 {
-    public const string NameSpaceApi = "http://www.mvcr.cz/nsesss/2024/api";
-
     protected AtestaceManager _manager;
     protected AtestaceDto _atestace;
     protected AtestaceTestDto _atestaceTest;
