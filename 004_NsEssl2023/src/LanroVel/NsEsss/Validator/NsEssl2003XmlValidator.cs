@@ -75,31 +75,31 @@ namespace LanroVel.NsEsss.Validator
                     settings.Schemas.Add(schema);
 
                     //nsess schema asyn WS
-                    str = thisNameSpace + ".NsEssl2023.ermsIFAsyn.xsd";
+                    str = thisNameSpace + ".NsEssl2024.ermsIFAsyn.xsd";
                     file = thisExe.GetManifestResourceStream(str);
                     schema = XmlSchema.Read(file, null);
                     settings.Schemas.Add(schema);
 
                     //nsess schema syn WS
-                    str = thisNameSpace + ".NsEssl2023.ermsIFSyn.xsd";
+                    str = thisNameSpace + ".NsEssl2024.ermsIFSyn.xsd";
                     file = thisExe.GetManifestResourceStream(str);
                     schema = XmlSchema.Read(file, null);
                     settings.Schemas.Add(schema);
 
                     // nsess schema přenosového formátu
-                    str = thisNameSpace + ".NsEssl2023.ermsExportPrenos.xsd";
+                    str = thisNameSpace + ".NsEssl2024.ermsExportPrenos.xsd";
                     file = thisExe.GetManifestResourceStream(str);
                     schema = XmlSchema.Read(file, null);
                     settings.Schemas.Add(schema);
 
                     // nsess schema plan
-                    str = thisNameSpace + ".NsEssl2023.nsesss-plan.xsd";
+                    str = thisNameSpace + ".NsEssl2024.nsesss-plan.xsd";
                     file = thisExe.GetManifestResourceStream(str);
                     schema = XmlSchema.Read(file, null);
                     settings.Schemas.Add(schema);
 
                     // nsess schema document
-                    str = thisNameSpace + ".NsEssl2023.nsesss-document.xsd";
+                    str = thisNameSpace + ".NsEssl2024.nsesss-document.xsd";
                     file = thisExe.GetManifestResourceStream(str);
                     schema = XmlSchema.Read(file, null);
                     settings.Schemas.Add(schema);
