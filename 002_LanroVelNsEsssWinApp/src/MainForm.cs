@@ -30,6 +30,12 @@ public partial class MainForm : Form
         return Path.Combine(manager.GetVerzePath(atestace, test, test.CurrentTestVersion), $"{test.Id}.xml");
     }
 
+    /// <summary>The attestation's value of a test parameter, or its default while it holds none.</summary>
+    public static string TestParamValue(AtestaceDto atestace, TestParamsEnum param)
+    {
+        return atestace.TestParams != null && atestace.TestParams.TryGetValue(param, out var value) ? value : param.GetDefaultValue();
+    }
+
     /// <summary>
     /// The form of a test kind, or null while that kind's form is not in the build. Each form
     /// joins here with one line.
@@ -127,10 +133,7 @@ public partial class MainForm : Form
         dataGridViewParametry.Rows.Clear();
         foreach (var param in EnumUtils.GetItems<TestParamsEnum>())
         {
-            string value = null;
-            if (_atestace.TestParams == null || !_atestace.TestParams.TryGetValue(param, out value))
-                value = param.GetDefaultValue();
-            int index = dataGridViewParametry.Rows.Add(param.ToString(), param.GetDescription(), value);
+            int index = dataGridViewParametry.Rows.Add(param.ToString(), param.GetDescription(), TestParamValue(_atestace, param));
             dataGridViewParametry.Rows[index].Tag = param;
         }
     }

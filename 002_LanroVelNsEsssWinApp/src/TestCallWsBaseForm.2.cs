@@ -80,8 +80,7 @@ public partial class TestCallWsBaseForm : Form
 
     /// <summary>The attestation's test parameters by name; those it does not hold take their default.</summary>
     Dictionary<string, string> TestParams() =>
-        EnumUtils.GetItems<TestParamsEnum>().ToDictionary(p => p.ToString(), p =>
-            _atestace.TestParams != null && _atestace.TestParams.TryGetValue(p, out var value) ? value : p.GetDefaultValue());
+        EnumUtils.GetItems<TestParamsEnum>().ToDictionary(p => p.ToString(), p => MainForm.TestParamValue(_atestace, p));
 
     /// <summary>Shows the saved test: notes, request, response and the results.</summary>
     protected override void OnLoad(EventArgs e)
