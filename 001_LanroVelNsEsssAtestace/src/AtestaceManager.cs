@@ -276,6 +276,19 @@ public class AtestaceManager
         // LastAtestaceId 7 becomes 8 and folder plus file for 8 are made while the lock is held.
         using (FileStream fs = File.Open(AtestaceGlobalFileName, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None))
         {
+            if (fs.Length > 0)
+            {
+                MemoryStream buffer = new MemoryStream();
+                fs.CopyTo(buffer);
+                buffer.Position = 0;
+                using (XmlDictionaryReader reader = XmlDictionaryReader.CreateTextReader(buffer, new XmlDictionaryReaderQuotas()))
+                {
+                    DataContractSerializer dataContractSerializer = new DataContractSerializer(typeof(AtestaceGlobalDto));
+                    atestaceGlobal = (AtestaceGlobalDto?)dataContractSerializer.ReadObject(reader);
+                }
+                fs.SetLength(0);
+                fs.Position = 0;
+            }
             atestaceGlobal.LastAtestaceId++;
             int newAtestaceId = atestaceGlobal.LastAtestaceId;
             // This writes into the stream that is already open rather than reopening the file,

@@ -29,6 +29,8 @@ public class AtestaceManagerTests : IDisposable
         Assert.True(File.Exists(Path.Combine(root, "Atestace2", "atestace.xml")));
         Assert.Equal(2, NewManager(root).AtestaceGlobal.LastAtestaceId);
         Assert.Equal(3, NewManager(root).MakeNewAtestace());
+        // The first manager counts on from the file, not from what it loaded before.
+        Assert.Equal(4, manager.MakeNewAtestace());
     }
 
     [Fact]
