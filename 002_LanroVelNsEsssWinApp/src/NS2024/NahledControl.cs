@@ -166,10 +166,9 @@ namespace LanroVel.NsEsss.WinApp.NS2024
                 index = trg.Rows.Add();
                 foreach (DataGridViewColumn col in src.Columns)
                 {
-                    // Target cells are found by colPrefix plus the source column Name, while
-                    // CopyColumnDefinition names them by colPrefix plus DataPropertyName. Both
-                    // must agree or the cell lookup throws.
-                    trg.Rows[index].Cells[colPrefix + col.Name].Value = row.Cells[col.Name].Value;
+                    // Target cells are found by colPrefix plus the source DataPropertyName, the
+                    // same name CopyColumnDefinition gives them.
+                    trg.Rows[index].Cells[colPrefix + col.DataPropertyName].Value = row.Cells[col.Name].Value;
                 }
             }
         }
@@ -184,7 +183,7 @@ namespace LanroVel.NsEsss.WinApp.NS2024
                 index++;
                 foreach (DataGridViewColumn col in src.Columns)
                 {
-                    trg.Rows[index].Cells[colPrefix + col.Name].Value = row.Cells[col.Name].Value;
+                    trg.Rows[index].Cells[colPrefix + col.DataPropertyName].Value = row.Cells[col.Name].Value;
                 }
             }
         }
