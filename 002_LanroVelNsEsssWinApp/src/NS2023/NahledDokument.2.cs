@@ -22,10 +22,11 @@ namespace LanroVel.NsEsss.WinApp.NS2023
             try
             {
                 TransakcniLogSystemuDataSet.UdalostiDataTable udalostiTable = transakcniLogSystemuDataSet.Udalosti;
-                // Only the event table is emptied here; the other tables are emptied by their own
-                // readers. Those readers run only when their element is present, so a section
+                // The event and event-parameter tables are emptied here; the other tables are emptied by
+                // their own readers. Those readers run only when their element is present, so a section
                 // missing from the new XML keeps the rows of the previous preview.
                 udalostiTable.Clear();
+                transakcniLogSystemuDataSet.ParametryUdalosti.Clear();
 
                 Cursor.Current = Cursors.WaitCursor;
                 XmlDocument xmldoc = new XmlDocument();
@@ -44,8 +45,8 @@ namespace LanroVel.NsEsss.WinApp.NS2023
                 if (Dokument != null)
                 {
                     // The order of these steps matters. The delivery, dispatch and related-party
-                    // readers all use the shared Subjekt table. ReadDoruceni adds to it without
-                    // clearing, and merges into its grid at once. ReadVypraveni clears it before
+                    // readers all use the shared Subjekt table. ReadDoruceni clears it, adds to it,
+                    // and merges into its grid at once. ReadVypraveni clears it before
                     // use. ReadSouvisejiciSubjekty clears it again, so it must stay after every
                     // other user of that table.
                     ShowDokumentProfil(Dokument, nsmgr);
@@ -144,8 +145,8 @@ namespace LanroVel.NsEsss.WinApp.NS2023
 
 
             NahledUdajeDokumentuDataSet.SubjektDataTable subjektTable = nahledUdajeDokumentuDataSet1.Subjekt;
-            
-            // This table is not cleared here. ReadVypraveni clears it next, after this sender row
+            subjektTable.Clear();
+            // ReadVypraveni clears this table again next, after this sender row
             // has already been merged into the delivery grid.
             NahledUdajeDokumentuDataSet.SubjektRow xmlSubRow = subjektTable.NewSubjektRow();
             XmlNode subjekt = doruceni.SelectSingleNode("doc:Odesilatel/doc:Subjekt", ns);
