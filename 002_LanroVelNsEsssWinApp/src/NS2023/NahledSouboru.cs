@@ -103,11 +103,13 @@ namespace LanroVel.NsEsss.WinApp.NS2023
                     ShowSouborProfil(nodeSoubor, nsmgr);
                     // ukázat staré verze - pokud existují
                     var nodeStareVerze = nodeSoubor.SelectSingleNode("doc:StareVerze", nsmgr);
-                    // Without a StareVerze element the table is not cleared. The old-version grid
-                    // is bound to the same TransferFile table, so it then lists the
+                    // Without a StareVerze element the table is cleared here. The old-version grid
+                    // is bound to the same TransferFile table, so it would otherwise list the
                     // current-version row.
                     if (nodeStareVerze != null)
                         ReadStareVerze(nodeStareVerze, nsmgr);
+                    else
+                        nahledUdajeDokumentuDataSet1.TransferFile.Clear();
 
                     // Načtení a přiřazení k bindingSourceUdalosti z XML
 
