@@ -242,7 +242,6 @@ public partial class NahledSpisu : NahledControl
 
         // === Parametr ===
         TransakcniLogSystemuDataSet.ParametryUdalostiDataTable table = transakcniLogSystemuDataSet.ParametryUdalosti;
-        table.Clear();
         var row = table.NewParametryUdalostiRow();
         // === Poradi ===
         row.Poradi = poradi;

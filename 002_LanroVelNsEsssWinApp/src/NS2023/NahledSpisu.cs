@@ -267,7 +267,7 @@ namespace LanroVel.NsEsss.WinApp.NS2023
         /// text, registers the two namespaces, then fills the profile, both kinds of
         /// cross-references, the notes, the event log with its parameters and the embedded
         /// documents, in that order. Each section except the profile and the event log is read only
-        /// when its element is present. The events table is emptied first.
+        /// when its element is present. The events and their parameters are emptied first.
         /// </summary>
         public override void MakePreview(string xmlText)
         {
@@ -275,10 +275,11 @@ namespace LanroVel.NsEsss.WinApp.NS2023
             {
                 //Vymazat starý náhled
                 TransakcniLogSystemuDataSet.UdalostiDataTable udalosti = transakcniLogSystemuDataSet.Udalosti;
-                // Only the events table is emptied before loading. AddUdalostByXmlNode adds rows
-                // for each event, so without this clear, a second preview would show the previous
-                // file's events together with the new ones.
+                // Only the events and their parameters are emptied before loading. AddUdalostByXmlNode
+                // adds rows for each event and parameter, so without this clear, a second preview would
+                // show the previous file's events together with the new ones.
                 udalosti.Clear();
+                transakcniLogSystemuDataSet.ParametryUdalosti.Clear();
                 // The wait cursor is set before parsing because loading a large export can take a
                 // while. The finally block below always restores it, even when the XML cannot be
                 // parsed or a reader throws. No exception is caught here, so any failure reaches
