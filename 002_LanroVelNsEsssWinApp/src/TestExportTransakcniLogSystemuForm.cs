@@ -63,7 +63,19 @@ public partial class TestExportTransakcniLogSystemuForm : TestExportBaseForm
 
     private void tbxFilterParams_TextChanged(object sender, EventArgs e)
     {
-        bindingSourceParametryUdalosti.Filter = $" [_AllText] LIKE '%{EscapeLikeValue(tbxFilterParams.Text)}%'";
+        ApplyParamsFilter();
+    }
+
+    private int? _selectedPoradi;
+
+    private void ApplyParamsFilter()
+    {
+        string filter = $" [_AllText] LIKE '%{EscapeLikeValue(tbxFilterParams.Text)}%'";
+        if (_selectedPoradi is int poradi)
+        {
+            filter = "poradi=" + poradi + " AND" + filter;
+        }
+        bindingSourceParametryUdalosti.Filter = filter;
     }
 
     /// <summary>
@@ -222,7 +234,8 @@ public partial class TestExportTransakcniLogSystemuForm : TestExportBaseForm
             // Non-int values leave the current parameter filter unchanged.
             if (value is int poradi)
             {
-                bindingSourceParametryUdalosti.Filter = "poradi=" + poradi;
+                _selectedPoradi = poradi;
+                ApplyParamsFilter();
             }
         }
     }

@@ -151,6 +151,8 @@ public class NahledTests : IDisposable
         Assert.Equal(new[] { "Verze", "Konverze" }, Column(nahled, "dataGridViewParams", "NazevParametru"));
         Find<TextBox>(nahled, "tbxFilterParams").Text = "PDF/A";
         Assert.Equal(new[] { "Konverze" }, Column(nahled, "dataGridViewParams", "NazevParametru"));
+        Find<TextBox>(nahled, "tbxFilterParams").Text = "Verze";
+        Assert.Equal(new[] { "Verze", "Konverze" }, Column(nahled, "dataGridViewParams", "NazevParametru"));
         Find<TextBox>(nahled, "tbxFilterParams").Text = "";
 
         Preview(nahled, "ExportSoubor.xml");

@@ -68,6 +68,9 @@ public class TestExportFormsTests : IDisposable
         Assert.Equal(1, form.bindingSourceParametryUdalosti.Count);
         form.ShowUdalostiParam(1);
         Assert.Equal(0, form.bindingSourceParametryUdalosti.Count);
+        // Typed text filters the selected event's parameters, not all of them.
+        ((TextBox)form.Controls.Find("tbxFilterParams", true).Single()).Text = "Nazev";
+        Assert.Equal(0, form.bindingSourceParametryUdalosti.Count);
         form.tsbUlozit.PerformClick();
 
         var test = atestace.Tests.Single(t => t.Id == AtestaceTypTestuEnum.ExportTransakcniLogSystemu);

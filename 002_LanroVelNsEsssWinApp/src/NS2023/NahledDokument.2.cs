@@ -413,7 +413,17 @@ namespace LanroVel.NsEsss.WinApp.NS2023
 
         private void tbxFilterParams_TextChanged(object sender, EventArgs e)
         {
-            bindingSourceParametryUdalosti.Filter = string.Format(" [_AllText] LIKE '%{0}%'", EscapeFilterValue(tbxFilterParams.Text));
+            ApplyParamsFilter();
+        }
+
+        private int? _selectedPoradi;
+
+        private void ApplyParamsFilter()
+        {
+            string filter = string.Format(" [_AllText] LIKE '%{0}%'", EscapeFilterValue(tbxFilterParams.Text));
+            if (_selectedPoradi is int poradi)
+                filter = "poradi=" + poradi + " AND" + filter;
+            bindingSourceParametryUdalosti.Filter = filter;
         }
 
         /// <summary>
@@ -538,9 +548,10 @@ namespace LanroVel.NsEsss.WinApp.NS2023
                 if (cinnostValue is int)
                 {
                     Poradi = (int)cinnostValue;
-                    // This replaces the whole filter on the parameter binding source, including
-                    // any text filter set from tbxFilterParams.
-                    bindingSourceParametryUdalosti.Filter = "poradi=" + Poradi;
+                    // The parameter filter keeps to this event, with any text set from
+                    // tbxFilterParams.
+                    _selectedPoradi = Poradi;
+                    ApplyParamsFilter();
                 }
             }
         }

@@ -397,6 +397,18 @@ namespace LanroVel.NsEsss.WinApp.NS2024
                 }
             }
         }
+        /// <summary>Poradi of the event whose parameters are shown; the parameter filter keeps to it.</summary>
+        protected int? selectedPoradi;
+
+        /// <summary>The parameters of the selected event (of all while none is) holding the typed text.</summary>
+        protected string ParamsFilter(string text)
+        {
+            string filter = $" [_AllText] LIKE '%{EscapeLikeValue(text)}%'";
+            if (selectedPoradi is int poradi)
+                filter = "poradi=" + poradi + " AND" + filter;
+            return filter;
+        }
+
         /// <summary>
         /// Escapes text typed into a filter box so it can sit inside a quoted LIKE pattern of a
         /// DataView filter expression. Wildcards and brackets are wrapped in brackets, and a single

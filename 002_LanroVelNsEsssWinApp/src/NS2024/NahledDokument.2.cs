@@ -403,7 +403,7 @@ namespace LanroVel.NsEsss.WinApp.NS2024
 
         private void tbxFilterParams_TextChanged(object sender, EventArgs e)
         {
-            bindingSourceParametryUdalosti.Filter = string.Format(" [_AllText] LIKE '%{0}%'", EscapeLikeValue(tbxFilterParams.Text));
+            bindingSourceParametryUdalosti.Filter = ParamsFilter(tbxFilterParams.Text);
         }
 
         /// <summary>
@@ -507,10 +507,11 @@ namespace LanroVel.NsEsss.WinApp.NS2024
                 // it was.
                 if (value is int)
                 {
-                    // For Poradi 3 the filter is poradi=3.
+                    // For Poradi 3 the filter is poradi=3, with the typed parameter text.
                     Poradi = (int)value;
                     // vypis pozadavku
-                    this.bindingSourceParametryUdalosti.Filter = "poradi=" + Poradi.ToString();
+                    selectedPoradi = Poradi;
+                    this.bindingSourceParametryUdalosti.Filter = ParamsFilter(tbxFilterParams.Text);
                 }
             }
         }

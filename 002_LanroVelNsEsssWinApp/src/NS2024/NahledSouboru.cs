@@ -197,7 +197,8 @@ namespace LanroVel.NsEsss.WinApp.NS2024
                 // place.
                 if(poradi is int i)
                 {
-                    bindingSourceParametryUdalosti.Filter = "poradi="+i.ToString();
+                    selectedPoradi = i;
+                    bindingSourceParametryUdalosti.Filter = ParamsFilter(tbxFilterParams.Text);
                 }
             }
         }
@@ -224,7 +225,7 @@ namespace LanroVel.NsEsss.WinApp.NS2024
 
         private void tbxFilterParams_TextChanged(object sender, EventArgs e)
         {
-            bindingSourceParametryUdalosti.Filter = string.Format(" [_AllText] LIKE '%{0}%'", EscapeLikeValue(tbxFilterParams.Text));
+            bindingSourceParametryUdalosti.Filter = ParamsFilter(tbxFilterParams.Text);
         }
 
         #endregion

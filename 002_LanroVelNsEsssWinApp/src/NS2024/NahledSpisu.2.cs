@@ -225,10 +225,12 @@ public partial class NahledSpisu : NahledControl {
             System.Windows.Forms.DataGridViewRow row = dataGridViewUdalosti.Rows[rowUdalostiIndex];
             object? cellValue = row.Cells["poradiDataGridViewTextBoxColumn"].Value;
             // The filter changes only when the cell holds an int. Any other value leaves the
-            // previous event's parameters showing. For Poradi 3 the filter is "poradi=3".
+            // previous event's parameters showing. For Poradi 3 the filter is "poradi=3", with
+            // the typed parameter text.
             if (cellValue is int) {
                 int poradi = (int)cellValue;
-                bindingSourceParametryUdalosti.Filter = "poradi=" + poradi.ToString();
+                selectedPoradi = poradi;
+                bindingSourceParametryUdalosti.Filter = ParamsFilter(tbxFilterParams.Text);
             }
         }
     }
@@ -328,7 +330,7 @@ public partial class NahledSpisu : NahledControl {
     }
 
     private void tbxFilterParams_TextChanged(object sender, EventArgs e) {
-        bindingSourceParametryUdalosti.Filter = string.Format(" [_AllText] LIKE '%{0}%'", EscapeLikeValue(tbxFilterParams.Text));
+        bindingSourceParametryUdalosti.Filter = ParamsFilter(tbxFilterParams.Text);
     }
 
     protected override void Dispose(bool disposing) {
