@@ -11,8 +11,8 @@ public class NsEssl2003XmlValidatorTests
     const string Plan = "http://www.mvcr.cz/nsesss/v4";
 
     // The 2023 validator reads the project's NSESSS schemas: a valid plan passes, a value of the wrong
-    // type fails with the schema's message at its line (of the reformatted copy it validates), text
-    // that is not XML fails with a result.
+    // type fails with the schema's message at its line of the reformatted copy it validates and
+    // returns, text that is not XML fails with a result.
     [Fact]
     public void KomplexXmlValidationChecksFilePlanAgainstSchemas()
     {
@@ -28,7 +28,9 @@ public class NsEssl2003XmlValidatorTests
         document.LoadXml(wrong);
         var errors = new List<ValidationResultDto>();
         string[] lines = NsEssl2003XmlValidator.XmlToFormatedText(document, true, ref errors).Split('\n');
-        var error = Assert.Single(validator.KomplexXmlValidation(wrong, "SpisovyPlan", Plan).ValidationResults);
+        var invalid = validator.KomplexXmlValidation(wrong, "SpisovyPlan", Plan);
+        Assert.Equal(string.Join("\n", lines), invalid.ValidatedXmlText);
+        var error = Assert.Single(invalid.ValidationResults);
         Assert.Equal(ValidationResultTypeEnum.Error, error.ValidationResultType);
         Assert.Contains("deset", error.ValidationResultText);
         Assert.Contains("SkartacniLhuta", lines[error.LineNumber.Value - 1]);

@@ -60,6 +60,11 @@ public class NsEssl2024XmlValidatorTests
 
         Assert.False(result.IsValid);
         Assert.Contains(result.ValidationResults, r => r.ValidationResultType == ValidationResultTypeEnum.Error && r.ValidationResultText.Contains(named));
+        // The lines of the results point into the reformatted copy, which is the text returned.
+        var document = new XmlDocument();
+        document.LoadXml(xml);
+        var errors = new List<ValidationResultDto>();
+        Assert.Equal(NsEsslXmlValidator.XmlToFormatedText(document, true, ref errors), result.ValidatedXmlText);
     }
 
     [Fact]

@@ -166,7 +166,7 @@ namespace LanroVel.NsEsss.Validator
             if (!validationResult.IsValid)
             {
                 Logger.Trace("Start - kontrola, zda XML splňuje schéma s chybou: {0}", validationResult.ErrorText);
-                if (!string.IsNullOrWhiteSpace(validationResult.ValidatedXmlText))
+                if (string.IsNullOrWhiteSpace(validationResult.ValidatedXmlText))
                     validationResult.ValidatedXmlText = xmlText;
                 return validationResult;
             }

@@ -178,7 +178,7 @@ namespace LanroVel.NsEsss.Validator
       {
         //... přesněji není splněno schéma
         Logger.Trace("Start - kontrola, zda XML splňuje schéma s chybou: {0}", schemaValidationResult.ErrorText);
-        if (!string.IsNullOrWhiteSpace(schemaValidationResult.ValidatedXmlText))
+        if (string.IsNullOrWhiteSpace(schemaValidationResult.ValidatedXmlText))
         {
           schemaValidationResult.ValidatedXmlText = xmlText;
         }
