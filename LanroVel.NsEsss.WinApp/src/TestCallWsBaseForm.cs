@@ -2,705 +2,227 @@ using LanroVel.NsEsss.Atestace;
 using LanroVel.NsEsss.Data;
 using LanroVel.NsEsss.Validator;
 using LanroVel.NsEsss.WsCaller;
-using RichTextBoxExtended;
-using System.Security.Cryptography.X509Certificates;
+using System.Net.Http;
+using static LanroVel.NsEsss.WinApp.NS2024.NahledControl;
 
-namespace LanroVel.NsEsss.WinApp
+namespace LanroVel.NsEsss.WinApp;
+
+/// <summary>
+/// The base of the web-service tests: the request is built from the test's template
+/// (TeplateDataDir/TeplateDataFile) with the attestation's test parameters and checked; the editor's
+/// request (fctb) is posted as SOAP 1.1 to the url parameter with the header SOAPAction; the
+/// response's body is checked and shown (fctbOdpoved) with the results; the tester writes notes
+/// (rtfTestPopis) and marks the result. The test data (by default AtestaceTestCallWsDto), the request,
+/// the response and the notes live in the test's current version folder.
+/// </summary>
+public partial class TestCallWsBaseForm : Form
 {
-    // podectidenní
-    internal class TestCallWsDavka1Form : TestCallWsBaseForm
+    protected AtestaceManager _manager;
+    protected AtestaceDto _atestace;
+    protected AtestaceTestDto _atestaceTest;
+    protected AtestaceTestCallWsDto atestaceTestCallWsData;
+
+    protected string SoapAction;
+    protected string inXmlRootElementName;
+    protected string inXmlFirstChildElementName;
+    protected string xmlRootElementName;
+    protected string xmlFirstChildElementName;
+    protected string TeplateDataDir;
+    protected string TeplateDataFile;
+
+    /// <summary>The request check of this opening (the test data keeps only whether it passed).</summary>
+    ValidationResultsDto inValidationResults;
+    /// <summary>Why the last call brought no answer.</summary>
+    string chybaVolani;
+
+    public TestCallWsBaseForm()
     {
-        /// <summary>
-        /// The parameterless constructor sits beside the full one. The class is internal, and each
-        /// subclass passes both constructors straight to the base class without adding any state of
-        /// its own.
-        /// </summary>
-        public TestCallWsDavka1Form() : base() { }
-        /// <summary>
-        /// All arguments go to the base class unchanged. This form adds only the values set in
-        /// SetTestParams.
-        /// </summary>
-        public TestCallWsDavka1Form(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
-            : base(manager, atestace, atestaceTest, createNew)
-        { }
+        InitializeComponent();
+    }
 
-        /// <summary>
-        /// Sets the action, the request and response element names, and the template for this
-        /// batch. Several batches (1, 2, 3, 4, 5, 6, 7, 8) call the same "Udalosti" action with the
-        /// same element names. They differ only in the template directory and file, so a test case
-        /// is told apart by its template, not by the action.
-        /// </summary>
-        public override void SetTestParams()
+    public TestCallWsBaseForm(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew) : this()
+    {
+        _manager = manager;
+        _atestace = atestace;
+        _atestaceTest = atestaceTest;
+        Text = $"{atestaceTest.Id.GetLabel()} – atestace č. {atestace.Id}";
+        SetTestParams();
+        lbPozadavek.Text = $"Požadavek {inXmlRootElementName} (šablona {TeplateDataDir}/{TeplateDataFile})";
+        if (createNew)
         {
-            xmlRootElementName = "UdalostiResponse";
-            // This is the only form that assigns xmlFirstChildElementName, and it sets it to null.
-            // The other forms leave the field at the value it already holds.
-            xmlFirstChildElementName = null;
-
-            SoapAction = "Udalosti";
-            inXmlRootElementName = "UdalostiRequest";
-            inXmlFirstChildElementName = "Udalosti";
-
-            // The directory and the file share the batch name ("Davka1" and "Davka1.xml"). Keep
-            // the two in step when a batch is renamed or copied into a new form.
-            TeplateDataDir = "Davka1";
-            TeplateDataFile = "Davka1.xml";
+            atestaceTestCallWsData = CreateTypeTestData();
+            atestaceTestCallWsData.VersionId = atestaceTest.LastVersionId;
+        }
+        else
+        {
+            LoadTypeTestData();
         }
     }
 
-    // čtvrtletně-dokument
-    internal class TestCallWsDavka21Form : TestCallWsBaseForm
+    /// <summary>The test data file, the one whose existence the main window reads as "not new".</summary>
+    protected string AtestaceTestDataFilePath => MainForm.TestDataFilePath(_manager, _atestace, _atestaceTest);
+
+    string RequestFilePath => Path.ChangeExtension(AtestaceTestDataFilePath, ".request.xml");
+
+    string ResponseFilePath => Path.ChangeExtension(AtestaceTestDataFilePath, ".response.xml");
+
+    /// <summary>Sets the SOAP action, the request's and response's element names and the template.</summary>
+    public virtual void SetTestParams() { }
+
+    /// <summary>The test data of a new test; a form with its own DTO overrides the three.</summary>
+    protected virtual AtestaceTestCallWsDto CreateTypeTestData() => new AtestaceTestCallWsDto();
+
+    protected virtual void LoadTypeTestData() =>
+        atestaceTestCallWsData = _manager.LoadObject<AtestaceTestCallWsDto>(AtestaceTestDataFilePath);
+
+    protected virtual void SaveTypeTestData() =>
+        _manager.SaveObject(atestaceTestCallWsData, AtestaceTestDataFilePath);
+
+    /// <summary>The attestation's test parameters by name; those it does not hold take their default.</summary>
+    Dictionary<string, string> TestParams() =>
+        EnumUtils.GetItems<TestParamsEnum>().ToDictionary(p => p.ToString(), p => MainForm.TestParamValue(_atestace, p));
+
+    /// <summary>Shows the saved test: notes, request, response and the results.</summary>
+    protected override void OnLoad(EventArgs e)
     {
-        public TestCallWsDavka21Form() : base() { }
-        public TestCallWsDavka21Form(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
-            : base(manager, atestace, atestaceTest, createNew)
-        { }
-
-        /// <summary>
-        /// Uses the same action and element names as Davka81. Only the template tells the two
-        /// batches apart.
-        /// </summary>
-        public override void SetTestParams()
-        {
-            xmlRootElementName = "DokumentPostoupeniZadostResponse";
-
-
-            SoapAction = "DokumentPostoupeniZadost";
-            inXmlRootElementName = "DokumentPostoupeniZadostRequest";
-            inXmlFirstChildElementName = "DokumentId";
-
-            TeplateDataDir = "Davka21";
-            TeplateDataFile = "Davka21.xml";
-        }
+        base.OnLoad(e);
+        if (atestaceTestCallWsData == null)
+            return;
+        TestPrubeh.LoadNotes(rtfTestPopis, atestaceTestCallWsData, AtestaceTestDataFilePath);
+        if (File.Exists(RequestFilePath))
+            fctb.Text = File.ReadAllText(RequestFilePath);
+        if (File.Exists(ResponseFilePath))
+            fctbOdpoved.Text = File.ReadAllText(ResponseFilePath);
+        tsbPoznamky.Checked = !splitContainerMain.Panel1Collapsed;
+        ShowStatus();
     }
 
-    // čtvrtletně-spisy
-    internal class TestCallWsDavka2Form : TestCallWsBaseForm
+    protected override void OnFormClosing(FormClosingEventArgs e)
     {
-        public TestCallWsDavka2Form() : base() { }
-        public TestCallWsDavka2Form(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
-            : base(manager, atestace, atestaceTest, createNew)
-        { }
-
-        public override void SetTestParams()
-        {
-            xmlRootElementName = "UdalostiResponse";
-
-            SoapAction = "Udalosti";
-            inXmlRootElementName = "UdalostiRequest";
-            inXmlFirstChildElementName = "Udalosti";
-
-            TeplateDataDir = "Davka2";
-            TeplateDataFile = "Davka2.xml";
-        }
+        base.OnFormClosing(e);
+        if (atestaceTestCallWsData != null && atestaceTestCallWsData.TestWasStarted)
+            SaveTest();
     }
 
-    // OVS – Změny v Oblastech zájmu a okruzích uživatelů aktuální ve vybraném časovém období u daného spisu
-    internal class TestCallWsDavka3Form : TestCallWsBaseForm
+    /// <summary>Builds the request from the template with the attestation's parameters and checks it.</summary>
+    public bool LoadRequest()
     {
-        public TestCallWsDavka3Form() : base() { }
-        public TestCallWsDavka3Form(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
-            : base(manager, atestace, atestaceTest, createNew)
-        { }
-
-        public override void SetTestParams()
-        {
-            xmlRootElementName = "UdalostiResponse";
-
-            SoapAction = "Udalosti";
-            inXmlRootElementName = "UdalostiRequest";
-            inXmlFirstChildElementName = "Udalosti";
-
-            TeplateDataDir = "Davka3";
-            TeplateDataFile = "Davka3.xml";
-        }
+        using (var reader = TestXmlFiles.GetFileTextWithReplace(TeplateDataDir, TeplateDataFile, TestParams()))
+            fctb.Text = reader.ReadToEnd();
+        atestaceTestCallWsData.InXmlBylNacten = true;
+        return CheckRequest();
     }
 
-    // Spis – Založení – Neexistující profil
-    internal class TestCallWsDavka41Form : TestCallWsBaseForm
+    /// <summary>
+    /// Checks the editor's request against the schemas, its root and first element. A check starts
+    /// the test again: a result marked before is cleared.
+    /// </summary>
+    public bool CheckRequest()
     {
-        public TestCallWsDavka41Form() : base() { }
-        public TestCallWsDavka41Form(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
-            : base(manager, atestace, atestaceTest, createNew)
-        { }
-
-        /// <summary>
-        /// Uses the same action and element names as Davka82. Only the template tells the two
-        /// batches apart.
-        /// </summary>
-        public override void SetTestParams()
-        {
-            xmlRootElementName = "SpisPostoupeniZadostResponse";
-
-            SoapAction = "SpisPostoupeniZadost";
-            inXmlRootElementName = "SpisPostoupeniZadostRequest";
-            inXmlFirstChildElementName = "SpisId";
-
-            TeplateDataDir = "Davka41";
-            TeplateDataFile = "Davka41.xml";
-        }
+        string xmlText = fctb.Text;
+        inValidationResults = new NsEssl2024XmlValidator(xmlText).KomplexXmlValidation(xmlText, inXmlRootElementName, NameSpaceApi, inXmlFirstChildElementName);
+        atestaceTestCallWsData.InXmlBylPrekontrolovan = inValidationResults.IsValid;
+        TestPrubeh.Start(_atestaceTest, atestaceTestCallWsData);
+        ShowStatus();
+        return inValidationResults.IsValid;
     }
 
-    // Spis – Založení – Existující profil
-    internal class TestCallWsDavka42Form : TestCallWsBaseForm
+    /// <summary>
+    /// Checks the request (built from the template first when none is loaded), posts it and checks
+    /// the answer's body: a SOAP fault or an answer that is no SOAP response is its failed result.
+    /// The service counts as called only when an answer came. Saves the test.
+    /// </summary>
+    public async Task CallService()
     {
-        public TestCallWsDavka42Form() : base() { }
-        public TestCallWsDavka42Form(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
-            : base(manager, atestace, atestaceTest, createNew)
-        { }
-
-        /// <summary>
-        /// The request's first child is "ProfilTypovehoSpisu", the profile named by the batch,
-        /// rather than a spis id as in Davka41.
-        /// </summary>
-        public override void SetTestParams()
+        var data = atestaceTestCallWsData;
+        data.WsBylaVolana = data.OutXmlBylPrekontrolovan = false;
+        data.OutValidationResults = null;
+        chybaVolani = null;
+        fctbOdpoved.Text = "";
+        if (!(data.InXmlBylNacten ? CheckRequest() : LoadRequest()))
+            return;
+        string url = TestParams()[nameof(TestParamsEnum.url)];
+        tsslStavVolani.Text = $"Volá se {url} …";
+        tsbVolatSluzbu.Enabled = false;
+        try
         {
-            xmlRootElementName = "TypovySpisZalozeniResponse";
-
-            SoapAction = "TypovySpisZalozeni";
-            inXmlRootElementName = "TypovySpisZalozeniRequest";
-            inXmlFirstChildElementName = "ProfilTypovehoSpisu";
-
-            TeplateDataDir = "Davka42";
-            TeplateDataFile = "Davka42.xml";
+            var odpoved = await SoapCaller.CallAsync(url, SoapAction, fctb.Text);
+            data.WsBylaVolana = true;
+            fctbOdpoved.Text = odpoved.Text;
+            if (odpoved.Chyba != null)
+            {
+                data.OutValidationResults = new ValidationResultsDto(new[] { new ValidationResultDto(odpoved.Chyba, ValidationResultTypeEnum.Error) }, odpoved.Text);
+            }
+            else
+            {
+                data.OutValidationResults = new NsEssl2024XmlValidator(odpoved.BodyXml).KomplexXmlValidation(odpoved.BodyXml, xmlRootElementName, NameSpaceApi, xmlFirstChildElementName);
+                data.OutXmlBylPrekontrolovan = true;
+            }
         }
+        catch (Exception ex) when (ex is HttpRequestException or TaskCanceledException or UriFormatException or InvalidOperationException)
+        {
+            string duvod = ex.GetBaseException().Message;
+            chybaVolani = $"Volání služby {SoapAction} na {url} se nezdařilo: {ex.Message}" + (duvod == ex.Message ? "" : $" ({duvod})");
+        }
+        finally
+        {
+            tsbVolatSluzbu.Enabled = true;
+        }
+        SaveTest();
     }
 
-    // není v XSD
-    internal class TestCallWsDavka4Form : TestCallWsBaseForm
+    /// <summary>The tester's verdict: closes the test and its version with that result and saves.</summary>
+    public void SetTestResult(bool success)
     {
-        public TestCallWsDavka4Form() : base() { }
-        public TestCallWsDavka4Form(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
-            : base(manager, atestace, atestaceTest, createNew)
-        { }
-
-        public override void SetTestParams()
-        {
-            xmlRootElementName = "UdalostiResponse";
-
-            SoapAction = "Udalosti";
-            inXmlRootElementName = "UdalostiRequest";
-            inXmlFirstChildElementName = "Udalosti";
-
-            TeplateDataDir = "Davka4";
-            TeplateDataFile = "Davka4.xml";
-        }
+        TestPrubeh.SetResult(_atestaceTest, atestaceTestCallWsData, success);
+        SaveTest();
     }
 
-    // Úplný seznam – ORG strom
-    internal class TestCallWsDavka51Form : TestCallWsBaseForm
+    /// <summary>Saves the request, the response, the notes, the test data and the attestation.</summary>
+    public void SaveTest()
     {
-        public TestCallWsDavka51Form() : base() { }
-        public TestCallWsDavka51Form(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
-            : base(manager, atestace, atestaceTest, createNew)
-        { }
-
-        public override void SetTestParams()
-        {
-            xmlRootElementName = "UzivateleSeznamResponse";
-
-            SoapAction = "UzivateleSeznam";
-            inXmlRootElementName = "UzivateleSeznamRequest";
-            // The request first child is null here, as in Davka52. This form gives no child
-            // element name for the request, unlike the forms whose requests start with Udalosti,
-            // DokumentId or SpisId.
-            inXmlFirstChildElementName = null;
-
-            TeplateDataDir = "Davka51";
-            TeplateDataFile = "Davka51.xml";
-        }
+        File.WriteAllText(RequestFilePath, fctb.Text);
+        File.WriteAllText(ResponseFilePath, fctbOdpoved.Text);
+        TestPrubeh.SaveNotes(rtfTestPopis, atestaceTestCallWsData, AtestaceTestDataFilePath);
+        SaveTypeTestData();
+        _manager.SaveAtestace(_atestace);
+        ShowStatus();
     }
 
-    // Funkční místa – Vedoucí organizační jednotka, Hospodářská středisko
-    internal class TestCallWsDavka52Form : TestCallWsBaseForm
+    void ShowStatus()
     {
-        public TestCallWsDavka52Form() : base() { }
-        public TestCallWsDavka52Form(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
-            : base(manager, atestace, atestaceTest, createNew)
-        { }
-
-        public override void SetTestParams()
+        var data = atestaceTestCallWsData;
+        tsslStavTestu.Text = TestPrubeh.StatusText(_atestaceTest, data);
+        var lines = new List<string>();
+        if (inValidationResults != null)
+            lines.Add(inValidationResults.IsValid ? $"Požadavek odpovídá schématu a má kořenový element {inXmlRootElementName}." : "Požadavek není platný:\r\n" + inValidationResults.ErrorText);
+        else if (data.InXmlBylNacten)
+            lines.Add(data.InXmlBylPrekontrolovan ? "Požadavek byl zkontrolován a byl platný." : "Požadavek nebyl zkontrolován nebo nebyl platný.");
+        bool ok = false;
+        if (chybaVolani != null)
+            lines.Add(chybaVolani);
+        else if (!data.WsBylaVolana)
+            lines.Add("Služba nebyla volána.");
+        else
         {
-            xmlRootElementName = "FunkcniMistaResponse";
-
-            SoapAction = "FunkcniMista";
-            inXmlRootElementName = "FunkcniMistaRequest";
-            // Null, for the same reason as in Davka51.
-            inXmlFirstChildElementName = null;
-
-            TeplateDataDir = "Davka52";
-            TeplateDataFile = "Davka52.xml";
+            ok = data.OutValidationResults.IsValid;
+            lines.Add(ok ? $"Služba {SoapAction} odpověděla, odpověď odpovídá schématu a má kořenový element {xmlRootElementName}."
+                : $"Služba {SoapAction} odpověděla, odpověď není v pořádku:\r\n" + data.OutValidationResults.ErrorText);
         }
+        tsslStavVolani.Text = chybaVolani != null ? "Volání se nezdařilo" : !data.WsBylaVolana ? "Služba nebyla volána" : ok ? "Odpověď je platná" : "Odpověď není platná";
+        tsslStavVolani.ForeColor = tbxValidace.ForeColor = ok ? Color.DarkGreen : Color.DarkRed;
+        tbxValidace.Text = string.Join("\r\n", lines);
     }
 
-    // OVS – Změny v Oblastech zájmu a okruzích uživatelů od zadaného data u daného spisu
-    internal class TestCallWsDavka5Form : TestCallWsBaseForm
-    {
-        public TestCallWsDavka5Form() : base() { }
-        public TestCallWsDavka5Form(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
-            : base(manager, atestace, atestaceTest, createNew)
-        { }
+    void tsbNacistPozadavek_Click(object sender, EventArgs e) => LoadRequest();
 
-        public override void SetTestParams()
-        {
-            xmlRootElementName = "UdalostiResponse";
+    async void tsbVolatSluzbu_Click(object sender, EventArgs e) => await CallService();
 
-            SoapAction = "Udalosti";
-            inXmlRootElementName = "UdalostiRequest";
-            inXmlFirstChildElementName = "Udalosti";
+    void tsbPoznamky_CheckedChanged(object sender, EventArgs e) => splitContainerMain.Panel1Collapsed = !tsbPoznamky.Checked;
 
-            TeplateDataDir = "Davka5";
-            TeplateDataFile = "Davka5.xml";
-        }
-    }
+    void tsbUspesny_Click(object sender, EventArgs e) => SetTestResult(true);
 
-    // šablony OVS pro vybrané schéma
-    internal class TestCallWsDavka6Form : TestCallWsBaseForm
-    {
-        public TestCallWsDavka6Form() : base() { }
-        public TestCallWsDavka6Form(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
-            : base(manager, atestace, atestaceTest, createNew)
-        { }
+    void tsbNeuspesny_Click(object sender, EventArgs e) => SetTestResult(false);
 
-        public override void SetTestParams()
-        {
-            xmlRootElementName = "UdalostiResponse";
-
-            SoapAction = "Udalosti";
-            inXmlRootElementName = "UdalostiRequest";
-            inXmlFirstChildElementName = "Udalosti";
-
-            TeplateDataDir = "Davka6";
-            TeplateDataFile = "Davka6.xml";
-        }
-    }
-
-    // Profil spisu – seznam
-    internal class TestCallWsDavka7Form : TestCallWsBaseForm
-    {
-        public TestCallWsDavka7Form() : base() { }
-        public TestCallWsDavka7Form(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
-            : base(manager, atestace, atestaceTest, createNew)
-        { }
-
-        public override void SetTestParams()
-        {
-            xmlRootElementName = "UdalostiResponse";
-
-            SoapAction = "Udalosti";
-            inXmlRootElementName = "UdalostiRequest";
-            inXmlFirstChildElementName = "Udalosti";
-
-            TeplateDataDir = "Davka7";
-            TeplateDataFile = "Davka7.xml";
-        }
-    }
-
-    // čtvrtletně-dokument – nekompletní
-    internal class TestCallWsDavka81Form : TestCallWsBaseForm
-    {
-        public TestCallWsDavka81Form() : base() { }
-        public TestCallWsDavka81Form(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
-            : base(manager, atestace, atestaceTest, createNew)
-        { }
-
-        public override void SetTestParams()
-        {
-            xmlRootElementName = "DokumentPostoupeniZadostResponse";
-
-
-            SoapAction = "DokumentPostoupeniZadost";
-            // Matches Davka21 apart from the template, which holds the incomplete data set.
-            inXmlRootElementName = "DokumentPostoupeniZadostRequest";
-            inXmlFirstChildElementName = "DokumentId";
-
-            TeplateDataDir = "Davka81";
-            TeplateDataFile = "Davka81.xml";
-        }
-    }
-
-    // čtvrtletně-spisy – nekompletní
-    internal class TestCallWsDavka82Form : TestCallWsBaseForm
-    {
-        public TestCallWsDavka82Form() : base() { }
-        public TestCallWsDavka82Form(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
-            : base(manager, atestace, atestaceTest, createNew)
-        { }
-
-        public override void SetTestParams()
-        {
-            xmlRootElementName = "SpisPostoupeniZadostResponse";
-
-            SoapAction = "SpisPostoupeniZadost";
-            // Matches Davka41 apart from the template, which holds the incomplete data set.
-            inXmlRootElementName = "SpisPostoupeniZadostRequest";
-            inXmlFirstChildElementName = "SpisId";
-
-            TeplateDataDir = "Davka82";
-            TeplateDataFile = "Davka82.xml";
-        }
-    }
-
-    // OVS – Změny v Oblastech zájmu a okruzích uživatelů od zadaného data u dokumentu
-    internal class TestCallWsDavka8Form : TestCallWsBaseForm
-    {
-        public TestCallWsDavka8Form() : base() { }
-        public TestCallWsDavka8Form(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
-            : base(manager, atestace, atestaceTest, createNew)
-        { }
-
-        public override void SetTestParams()
-        {
-            xmlRootElementName = "UdalostiResponse";
-
-            SoapAction = "Udalosti";
-            inXmlRootElementName = "UdalostiRequest";
-            inXmlFirstChildElementName = "Udalosti";
-
-            TeplateDataDir = "Davka8";
-            TeplateDataFile = "Davka8.xml";
-        }
-    }
-
-
-    // Asynchronní notifikace změny
-    internal class TestCallWsDavka9Form : TestCallWsBaseForm
-    {
-        public TestCallWsDavka9Form() : base() { }
-        public TestCallWsDavka9Form(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
-            : base(manager, atestace, atestaceTest, createNew)
-        { }
-
-        public override void SetTestParams()
-        {
-            // The response root takes "Response" after the action name, as in the other forms.
-            // Only the request root breaks that pattern.
-            xmlRootElementName = "ermsAsynResponse";
-
-            SoapAction = "ermsAsyn";
-            // Unlike every other form here, the request root element has the same name as the SOAP
-            // action ("ermsAsyn") and carries no "Request" suffix. Don't "correct" it to match the
-            // naming pattern, or the request root name will change.
-            inXmlRootElementName = "ermsAsyn";
-            // The element names and the template stay independent of each other, so a rename in
-            // Davka9.xml has to be matched here by hand.
-            inXmlFirstChildElementName = "Udalosti";
-
-            TeplateDataDir = "Davka9";
-            TeplateDataFile = "Davka9.xml";
-        }
-    }
-
-    // Test
-    internal class TestCallWsTestForm : TestCallWsBaseForm
-    {
-        public TestCallWsTestForm() : base() { }
-        public TestCallWsTestForm(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
-            : base(manager, atestace, atestaceTest, createNew)
-        { }
-
-        /// <summary>
-        /// A connectivity form that follows the same shape as the batch forms. Every name is
-        /// derived from "WsTest".
-        /// </summary>
-        public override void SetTestParams()
-        {
-            SoapAction = "WsTest";
-            xmlRootElementName = "WsTestResponse";
-            inXmlRootElementName = "WsTestRequest";
-            inXmlFirstChildElementName = "WsTestId";
-            // The template directory and file name are built from SoapAction, so SoapAction must
-            // be assigned before these two lines; moving it below them would leave them built from
-            // whatever value SoapAction held before. With "WsTest" they become "WsTest" and
-            // "WsTest.xml".
-            TeplateDataDir = SoapAction;
-            TeplateDataFile = SoapAction + ".xml";
-        }
-
-    }
-
-    // Seznam číselníků
-    internal class TestCallCiselnikySeznamForm : TestCallWsBaseForm
-    {
-        public TestCallCiselnikySeznamForm() : base() { }
-        public TestCallCiselnikySeznamForm(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
-            : base(manager, atestace, atestaceTest, createNew)
-        { }
-
-        public override void SetTestParams()
-        {
-            SoapAction = "CiselnikySeznam";
-            xmlRootElementName = SoapAction + "Response";
-            inXmlRootElementName = SoapAction + "Request";
-            inXmlFirstChildElementName = "Autorizace";
-            TeplateDataDir = SoapAction;
-            TeplateDataFile = SoapAction + ".xml";
-        }
-    }
-
-    // Obsah číselníku
-    internal class TestCallCiselnikZadostForm : TestCallWsBaseForm
-    {
-        public TestCallCiselnikZadostForm() : base() { }
-        public TestCallCiselnikZadostForm(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
-            : base(manager, atestace, atestaceTest, createNew)
-        { }
-
-        public override void SetTestParams()
-        {
-            SoapAction = "CiselnikZadost";
-            xmlRootElementName = SoapAction + "Response";
-            inXmlRootElementName = SoapAction + "Request";
-            inXmlFirstChildElementName = "IdCiselniku";
-            TeplateDataDir = SoapAction;
-            TeplateDataFile = SoapAction + ".xml";
-        }
-
-        // The test data is AtestaceTestCallCiselnikZadostDto: the base's DataContract serializer is bound to the type it is given.
-        protected override AtestaceTestCallWsDto CreateTypeTestData() => new AtestaceTestCallCiselnikZadostDto();
-
-        protected override void LoadTypeTestData() =>
-            atestaceTestCallWsData = _manager.LoadObject<AtestaceTestCallCiselnikZadostDto>(AtestaceTestDataFilePath);
-
-        protected override void SaveTypeTestData() =>
-            _manager.SaveObject((AtestaceTestCallCiselnikZadostDto)atestaceTestCallWsData, AtestaceTestDataFilePath);
-    }
-
-    // Obsah komponenty
-    internal class TestCallSouborZadostForm : TestCallWsBaseForm
-    {
-        public TestCallSouborZadostForm() : base() { }
-        public TestCallSouborZadostForm(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
-            : base(manager, atestace, atestaceTest, createNew)
-        { }
-
-        public override void SetTestParams()
-        {
-            SoapAction = "SouborZadost";
-            xmlRootElementName = SoapAction + "Response";
-            inXmlRootElementName = SoapAction + "Request";
-            inXmlFirstChildElementName = "Soubor";
-            TeplateDataDir = SoapAction;
-            TeplateDataFile = SoapAction + ".xml";
-        }
-    }
-
-    // Popisná data dokumentu
-    internal class TestCallProfilDokumentuZadostForm : TestCallWsBaseForm
-    {
-        public TestCallProfilDokumentuZadostForm() : base() { }
-        public TestCallProfilDokumentuZadostForm(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
-            : base(manager, atestace, atestaceTest, createNew)
-        { }
-
-        public override void SetTestParams()
-        {
-            SoapAction = "ProfilDokumentuZadost";
-            xmlRootElementName = SoapAction + "Response";
-            inXmlRootElementName = SoapAction + "Request";
-            inXmlFirstChildElementName = "DokumentId";
-            TeplateDataDir = SoapAction;
-            TeplateDataFile = SoapAction + ".xml";
-        }
-
-        // The test data is AtestaceTestCallProfilDokumentuZadostDto: the base's DataContract serializer is bound to the type it is given.
-        protected override AtestaceTestCallWsDto CreateTypeTestData() => new AtestaceTestCallProfilDokumentuZadostDto();
-
-        protected override void LoadTypeTestData() =>
-            atestaceTestCallWsData = _manager.LoadObject<AtestaceTestCallProfilDokumentuZadostDto>(AtestaceTestDataFilePath);
-
-        protected override void SaveTypeTestData() =>
-            _manager.SaveObject((AtestaceTestCallProfilDokumentuZadostDto)atestaceTestCallWsData, AtestaceTestDataFilePath);
-    }
-
-    // Popisná data spisu
-    internal class TestCallProfilSpisuZadostForm : TestCallWsBaseForm
-    {
-        public TestCallProfilSpisuZadostForm() : base() { }
-        public TestCallProfilSpisuZadostForm(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
-            : base(manager, atestace, atestaceTest, createNew)
-        { }
-
-        public override void SetTestParams()
-        {
-            SoapAction = "ProfilSpisuZadost";
-            xmlRootElementName = SoapAction + "Response";
-            inXmlRootElementName = SoapAction + "Request";
-            inXmlFirstChildElementName = "SpisId";
-            TeplateDataDir = SoapAction;
-            TeplateDataFile = SoapAction + ".xml";
-        }
-    }
-
-    // Popisná data typového spisu
-    internal class TestCallProfilTypovehoSpisuZadostForm : TestCallWsBaseForm
-    {
-        public TestCallProfilTypovehoSpisuZadostForm() : base() { }
-        public TestCallProfilTypovehoSpisuZadostForm(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
-            : base(manager, atestace, atestaceTest, createNew)
-        { }
-
-        public override void SetTestParams()
-        {
-            SoapAction = "ProfilTypovehoSpisuZadost";
-            xmlRootElementName = SoapAction + "Response";
-            inXmlRootElementName = SoapAction + "Request";
-            inXmlFirstChildElementName = "TypovySpisId";
-            TeplateDataDir = SoapAction;
-            TeplateDataFile = SoapAction + ".xml";
-        }
-    }
-
-    // Seznam dávek rozhraní
-    internal class TestCallDavkySeznamForm : TestCallWsBaseForm
-    {
-        public TestCallDavkySeznamForm() : base() { }
-        public TestCallDavkySeznamForm(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
-            : base(manager, atestace, atestaceTest, createNew)
-        { }
-
-        public override void SetTestParams()
-        {
-            SoapAction = "DavkySeznam";
-            xmlRootElementName = SoapAction + "Response";
-            inXmlRootElementName = SoapAction + "Request";
-            inXmlFirstChildElementName = "Autorizace";
-            TeplateDataDir = SoapAction;
-            TeplateDataFile = SoapAction + ".xml";
-        }
-    }
-
-    // Obsah dávky rozhraní
-    internal class TestCallDavkaZadostForm : TestCallWsBaseForm
-    {
-        public TestCallDavkaZadostForm() : base() { }
-        public TestCallDavkaZadostForm(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
-            : base(manager, atestace, atestaceTest, createNew)
-        { }
-
-        public override void SetTestParams()
-        {
-            SoapAction = "DavkaZadost";
-            xmlRootElementName = SoapAction + "Response";
-            inXmlRootElementName = SoapAction + "Request";
-            inXmlFirstChildElementName = "Davka";
-            TeplateDataDir = SoapAction;
-            TeplateDataFile = SoapAction + ".xml";
-        }
-    }
-
-    // Založení dokumentu
-    internal class TestCallDokumentZalozeniForm : TestCallWsBaseForm
-    {
-        public TestCallDokumentZalozeniForm() : base() { }
-        public TestCallDokumentZalozeniForm(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
-            : base(manager, atestace, atestaceTest, createNew)
-        { }
-
-        public override void SetTestParams()
-        {
-            SoapAction = "DokumentZalozeni";
-            xmlRootElementName = SoapAction + "Response";
-            inXmlRootElementName = SoapAction + "Request";
-            inXmlFirstChildElementName = "ProfilDokumentu";
-            TeplateDataDir = SoapAction;
-            TeplateDataFile = SoapAction + ".xml";
-        }
-    }
-
-    // Založení spisu
-    internal class TestCallSpisZalozeniForm : TestCallWsBaseForm
-    {
-        public TestCallSpisZalozeniForm() : base() { }
-        public TestCallSpisZalozeniForm(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
-            : base(manager, atestace, atestaceTest, createNew)
-        { }
-
-        public override void SetTestParams()
-        {
-            SoapAction = "SpisZalozeni";
-            xmlRootElementName = SoapAction + "Response";
-            inXmlRootElementName = SoapAction + "Request";
-            inXmlFirstChildElementName = "ProfilSpisu";
-            TeplateDataDir = SoapAction;
-            TeplateDataFile = SoapAction + ".xml";
-        }
-    }
-
-    // Založení osoby
-    internal class TestCallOsobaZalozeniForm : TestCallWsBaseForm
-    {
-        public TestCallOsobaZalozeniForm() : base() { }
-        public TestCallOsobaZalozeniForm(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
-            : base(manager, atestace, atestaceTest, createNew)
-        { }
-
-        public override void SetTestParams()
-        {
-            SoapAction = "OsobaZalozeni";
-            xmlRootElementName = SoapAction + "Response";
-            inXmlRootElementName = SoapAction + "Request";
-            inXmlFirstChildElementName = "Subjekt";
-            TeplateDataDir = SoapAction;
-            TeplateDataFile = SoapAction + ".xml";
-        }
-    }
-
-    // Editace osoby
-    internal class TestCallOsobaUpravaForm : TestCallWsBaseForm
-    {
-        public TestCallOsobaUpravaForm() : base() { }
-        public TestCallOsobaUpravaForm(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
-            : base(manager, atestace, atestaceTest, createNew)
-        { }
-
-        public override void SetTestParams()
-        {
-            SoapAction = "OsobaUprava";
-            xmlRootElementName = SoapAction + "Response";
-            inXmlRootElementName = SoapAction + "Request";
-            inXmlFirstChildElementName = "Subjekt";
-            TeplateDataDir = SoapAction;
-            TeplateDataFile = SoapAction + ".xml";
-        }
-    }
-
-    // Popisná data osoby
-    internal class TestCallProfilOsobyZadostForm : TestCallWsBaseForm
-    {
-        public TestCallProfilOsobyZadostForm() : base() { }
-        public TestCallProfilOsobyZadostForm(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
-            : base(manager, atestace, atestaceTest, createNew)
-        { }
-
-        public override void SetTestParams()
-        {
-            SoapAction = "ProfilOsobyZadost";
-            xmlRootElementName = SoapAction + "Response";
-            inXmlRootElementName = SoapAction + "Request";
-            inXmlFirstChildElementName = "Identifikator";
-            TeplateDataDir = SoapAction;
-            TeplateDataFile = SoapAction + ".xml";
-        }
-    }
-
-    // Seznam osob
-    internal class TestCallOsobySeznamForm : TestCallWsBaseForm
-    {
-        public TestCallOsobySeznamForm() : base() { }
-        public TestCallOsobySeznamForm(AtestaceManager manager, AtestaceDto atestace, AtestaceTestDto atestaceTest, bool createNew)
-            : base(manager, atestace, atestaceTest, createNew)
-        { }
-
-        public override void SetTestParams()
-        {
-            SoapAction = "OsobySeznam";
-            xmlRootElementName = SoapAction + "Response";
-            inXmlRootElementName = SoapAction + "Request";
-            inXmlFirstChildElementName = "Autorizace";
-            TeplateDataDir = SoapAction;
-            TeplateDataFile = SoapAction + ".xml";
-        }
-    }
-
+    void tsbUlozit_Click(object sender, EventArgs e) => SaveTest();
 }
