@@ -171,16 +171,16 @@ public class AtestaceManager
         // so the caller has to call SaveAtestace to keep them in the XML.
         foreach (var typTestuEnum in EnumUtils.GetItems<AtestaceTypTestuEnum>())
         {
-            bool testFounded = false;
+            bool testFound = false;
             foreach (var test in atestace.Tests)
             {
                 if (test.Id == typTestuEnum)
                 {
-                    testFounded = true;
+                    testFound = true;
                     break;
                 }
             }
-            if (!testFounded)   
+            if (!testFound)   
             {
                 // Vytvoříme novy testeçk, včetně celé root verze.
                 AtestaceTestDto test = new AtestaceTestDto()

@@ -9,7 +9,7 @@ namespace LanroVel.NsEsss.WinApp;
 
 /// <summary>
 /// The base of the web-service tests: the request is built from the test's template
-/// (TeplateDataDir/TeplateDataFile) with the attestation's test parameters and checked; the editor's
+/// (TemplateDataDir/TemplateDataFile) with the attestation's test parameters and checked; the editor's
 /// request (fctb) is posted as SOAP 1.1 to the url parameter with the header SOAPAction; the
 /// response's body is checked and shown (fctbOdpoved) with the results; the tester writes notes
 /// (rtfTestPopis) and marks the result. The test data (by default AtestaceTestCallWsDto), the request,
@@ -27,8 +27,8 @@ public partial class TestCallWsBaseForm : Form
     protected string inXmlFirstChildElementName;
     protected string xmlRootElementName;
     protected string xmlFirstChildElementName;
-    protected string TeplateDataDir;
-    protected string TeplateDataFile;
+    protected string TemplateDataDir;
+    protected string TemplateDataFile;
 
     /// <summary>The request check of this opening (the test data keeps only whether it passed).</summary>
     ValidationResultsDto inValidationResults;
@@ -47,7 +47,7 @@ public partial class TestCallWsBaseForm : Form
         _atestaceTest = atestaceTest;
         Text = $"{atestaceTest.Id.GetLabel()} – atestace č. {atestace.Id}";
         SetTestParams();
-        lbPozadavek.Text = $"Požadavek {inXmlRootElementName} (šablona {TeplateDataDir}/{TeplateDataFile})";
+        lbPozadavek.Text = $"Požadavek {inXmlRootElementName} (šablona {TemplateDataDir}/{TemplateDataFile})";
         if (createNew)
         {
             atestaceTestCallWsData = CreateTypeTestData();
@@ -107,7 +107,7 @@ public partial class TestCallWsBaseForm : Form
     /// <summary>Builds the request from the template with the attestation's parameters and checks it.</summary>
     public bool LoadRequest()
     {
-        using (var reader = TestXmlFiles.GetFileTextWithReplace(TeplateDataDir, TeplateDataFile, TestParams()))
+        using (var reader = TestXmlFiles.GetFileTextWithReplace(TemplateDataDir, TemplateDataFile, TestParams()))
             fctb.Text = reader.ReadToEnd();
         atestaceTestCallWsData.InXmlBylNacten = true;
         return CheckRequest();

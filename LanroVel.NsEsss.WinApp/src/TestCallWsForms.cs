@@ -43,8 +43,8 @@ namespace LanroVel.NsEsss.WinApp
 
             // The directory and the file share the batch name ("Davka1" and "Davka1.xml"). Keep
             // the two in step when a batch is renamed or copied into a new form.
-            TeplateDataDir = "Davka1";
-            TeplateDataFile = "Davka1.xml";
+            TemplateDataDir = "Davka1";
+            TemplateDataFile = "Davka1.xml";
         }
     }
 
@@ -69,8 +69,8 @@ namespace LanroVel.NsEsss.WinApp
             inXmlRootElementName = "DokumentPostoupeniZadostRequest";
             inXmlFirstChildElementName = "DokumentId";
 
-            TeplateDataDir = "Davka21";
-            TeplateDataFile = "Davka21.xml";
+            TemplateDataDir = "Davka21";
+            TemplateDataFile = "Davka21.xml";
         }
     }
 
@@ -90,8 +90,8 @@ namespace LanroVel.NsEsss.WinApp
             inXmlRootElementName = "UdalostiRequest";
             inXmlFirstChildElementName = "Udalosti";
 
-            TeplateDataDir = "Davka2";
-            TeplateDataFile = "Davka2.xml";
+            TemplateDataDir = "Davka2";
+            TemplateDataFile = "Davka2.xml";
         }
     }
 
@@ -111,8 +111,8 @@ namespace LanroVel.NsEsss.WinApp
             inXmlRootElementName = "UdalostiRequest";
             inXmlFirstChildElementName = "Udalosti";
 
-            TeplateDataDir = "Davka3";
-            TeplateDataFile = "Davka3.xml";
+            TemplateDataDir = "Davka3";
+            TemplateDataFile = "Davka3.xml";
         }
     }
 
@@ -136,8 +136,8 @@ namespace LanroVel.NsEsss.WinApp
             inXmlRootElementName = "SpisPostoupeniZadostRequest";
             inXmlFirstChildElementName = "SpisId";
 
-            TeplateDataDir = "Davka41";
-            TeplateDataFile = "Davka41.xml";
+            TemplateDataDir = "Davka41";
+            TemplateDataFile = "Davka41.xml";
         }
     }
 
@@ -161,8 +161,8 @@ namespace LanroVel.NsEsss.WinApp
             inXmlRootElementName = "TypovySpisZalozeniRequest";
             inXmlFirstChildElementName = "ProfilTypovehoSpisu";
 
-            TeplateDataDir = "Davka42";
-            TeplateDataFile = "Davka42.xml";
+            TemplateDataDir = "Davka42";
+            TemplateDataFile = "Davka42.xml";
         }
     }
 
@@ -182,8 +182,8 @@ namespace LanroVel.NsEsss.WinApp
             inXmlRootElementName = "UdalostiRequest";
             inXmlFirstChildElementName = "Udalosti";
 
-            TeplateDataDir = "Davka4";
-            TeplateDataFile = "Davka4.xml";
+            TemplateDataDir = "Davka4";
+            TemplateDataFile = "Davka4.xml";
         }
     }
 
@@ -206,8 +206,8 @@ namespace LanroVel.NsEsss.WinApp
             // DokumentId or SpisId.
             inXmlFirstChildElementName = null;
 
-            TeplateDataDir = "Davka51";
-            TeplateDataFile = "Davka51.xml";
+            TemplateDataDir = "Davka51";
+            TemplateDataFile = "Davka51.xml";
         }
     }
 
@@ -228,8 +228,8 @@ namespace LanroVel.NsEsss.WinApp
             // Null, for the same reason as in Davka51.
             inXmlFirstChildElementName = null;
 
-            TeplateDataDir = "Davka52";
-            TeplateDataFile = "Davka52.xml";
+            TemplateDataDir = "Davka52";
+            TemplateDataFile = "Davka52.xml";
         }
     }
 
@@ -249,8 +249,8 @@ namespace LanroVel.NsEsss.WinApp
             inXmlRootElementName = "UdalostiRequest";
             inXmlFirstChildElementName = "Udalosti";
 
-            TeplateDataDir = "Davka5";
-            TeplateDataFile = "Davka5.xml";
+            TemplateDataDir = "Davka5";
+            TemplateDataFile = "Davka5.xml";
         }
     }
 
@@ -270,8 +270,8 @@ namespace LanroVel.NsEsss.WinApp
             inXmlRootElementName = "UdalostiRequest";
             inXmlFirstChildElementName = "Udalosti";
 
-            TeplateDataDir = "Davka6";
-            TeplateDataFile = "Davka6.xml";
+            TemplateDataDir = "Davka6";
+            TemplateDataFile = "Davka6.xml";
         }
     }
 
@@ -291,8 +291,8 @@ namespace LanroVel.NsEsss.WinApp
             inXmlRootElementName = "UdalostiRequest";
             inXmlFirstChildElementName = "Udalosti";
 
-            TeplateDataDir = "Davka7";
-            TeplateDataFile = "Davka7.xml";
+            TemplateDataDir = "Davka7";
+            TemplateDataFile = "Davka7.xml";
         }
     }
 
@@ -314,8 +314,8 @@ namespace LanroVel.NsEsss.WinApp
             inXmlRootElementName = "DokumentPostoupeniZadostRequest";
             inXmlFirstChildElementName = "DokumentId";
 
-            TeplateDataDir = "Davka81";
-            TeplateDataFile = "Davka81.xml";
+            TemplateDataDir = "Davka81";
+            TemplateDataFile = "Davka81.xml";
         }
     }
 
@@ -336,8 +336,8 @@ namespace LanroVel.NsEsss.WinApp
             inXmlRootElementName = "SpisPostoupeniZadostRequest";
             inXmlFirstChildElementName = "SpisId";
 
-            TeplateDataDir = "Davka82";
-            TeplateDataFile = "Davka82.xml";
+            TemplateDataDir = "Davka82";
+            TemplateDataFile = "Davka82.xml";
         }
     }
 
@@ -357,8 +357,8 @@ namespace LanroVel.NsEsss.WinApp
             inXmlRootElementName = "UdalostiRequest";
             inXmlFirstChildElementName = "Udalosti";
 
-            TeplateDataDir = "Davka8";
-            TeplateDataFile = "Davka8.xml";
+            TemplateDataDir = "Davka8";
+            TemplateDataFile = "Davka8.xml";
         }
     }
 
@@ -386,8 +386,8 @@ namespace LanroVel.NsEsss.WinApp
             // Davka9.xml has to be matched here by hand.
             inXmlFirstChildElementName = "Udalosti";
 
-            TeplateDataDir = "Davka9";
-            TeplateDataFile = "Davka9.xml";
+            TemplateDataDir = "Davka9";
+            TemplateDataFile = "Davka9.xml";
         }
     }
 
@@ -413,8 +413,8 @@ namespace LanroVel.NsEsss.WinApp
             // be assigned before these two lines; moving it below them would leave them built from
             // whatever value SoapAction held before. With "WsTest" they become "WsTest" and
             // "WsTest.xml".
-            TeplateDataDir = SoapAction;
-            TeplateDataFile = SoapAction + ".xml";
+            TemplateDataDir = SoapAction;
+            TemplateDataFile = SoapAction + ".xml";
         }
 
     }
@@ -433,8 +433,8 @@ namespace LanroVel.NsEsss.WinApp
             xmlRootElementName = SoapAction + "Response";
             inXmlRootElementName = SoapAction + "Request";
             inXmlFirstChildElementName = "Autorizace";
-            TeplateDataDir = SoapAction;
-            TeplateDataFile = SoapAction + ".xml";
+            TemplateDataDir = SoapAction;
+            TemplateDataFile = SoapAction + ".xml";
         }
     }
 
@@ -452,8 +452,8 @@ namespace LanroVel.NsEsss.WinApp
             xmlRootElementName = SoapAction + "Response";
             inXmlRootElementName = SoapAction + "Request";
             inXmlFirstChildElementName = "IdCiselniku";
-            TeplateDataDir = SoapAction;
-            TeplateDataFile = SoapAction + ".xml";
+            TemplateDataDir = SoapAction;
+            TemplateDataFile = SoapAction + ".xml";
         }
 
         // The test data is AtestaceTestCallCiselnikZadostDto: the base's DataContract serializer is bound to the type it is given.
@@ -480,8 +480,8 @@ namespace LanroVel.NsEsss.WinApp
             xmlRootElementName = SoapAction + "Response";
             inXmlRootElementName = SoapAction + "Request";
             inXmlFirstChildElementName = "Soubor";
-            TeplateDataDir = SoapAction;
-            TeplateDataFile = SoapAction + ".xml";
+            TemplateDataDir = SoapAction;
+            TemplateDataFile = SoapAction + ".xml";
         }
     }
 
@@ -499,8 +499,8 @@ namespace LanroVel.NsEsss.WinApp
             xmlRootElementName = SoapAction + "Response";
             inXmlRootElementName = SoapAction + "Request";
             inXmlFirstChildElementName = "DokumentId";
-            TeplateDataDir = SoapAction;
-            TeplateDataFile = SoapAction + ".xml";
+            TemplateDataDir = SoapAction;
+            TemplateDataFile = SoapAction + ".xml";
         }
 
         // The test data is AtestaceTestCallProfilDokumentuZadostDto: the base's DataContract serializer is bound to the type it is given.
@@ -527,8 +527,8 @@ namespace LanroVel.NsEsss.WinApp
             xmlRootElementName = SoapAction + "Response";
             inXmlRootElementName = SoapAction + "Request";
             inXmlFirstChildElementName = "SpisId";
-            TeplateDataDir = SoapAction;
-            TeplateDataFile = SoapAction + ".xml";
+            TemplateDataDir = SoapAction;
+            TemplateDataFile = SoapAction + ".xml";
         }
     }
 
@@ -546,8 +546,8 @@ namespace LanroVel.NsEsss.WinApp
             xmlRootElementName = SoapAction + "Response";
             inXmlRootElementName = SoapAction + "Request";
             inXmlFirstChildElementName = "TypovySpisId";
-            TeplateDataDir = SoapAction;
-            TeplateDataFile = SoapAction + ".xml";
+            TemplateDataDir = SoapAction;
+            TemplateDataFile = SoapAction + ".xml";
         }
     }
 
@@ -565,8 +565,8 @@ namespace LanroVel.NsEsss.WinApp
             xmlRootElementName = SoapAction + "Response";
             inXmlRootElementName = SoapAction + "Request";
             inXmlFirstChildElementName = "Autorizace";
-            TeplateDataDir = SoapAction;
-            TeplateDataFile = SoapAction + ".xml";
+            TemplateDataDir = SoapAction;
+            TemplateDataFile = SoapAction + ".xml";
         }
     }
 
@@ -584,8 +584,8 @@ namespace LanroVel.NsEsss.WinApp
             xmlRootElementName = SoapAction + "Response";
             inXmlRootElementName = SoapAction + "Request";
             inXmlFirstChildElementName = "Davka";
-            TeplateDataDir = SoapAction;
-            TeplateDataFile = SoapAction + ".xml";
+            TemplateDataDir = SoapAction;
+            TemplateDataFile = SoapAction + ".xml";
         }
     }
 
@@ -603,8 +603,8 @@ namespace LanroVel.NsEsss.WinApp
             xmlRootElementName = SoapAction + "Response";
             inXmlRootElementName = SoapAction + "Request";
             inXmlFirstChildElementName = "ProfilDokumentu";
-            TeplateDataDir = SoapAction;
-            TeplateDataFile = SoapAction + ".xml";
+            TemplateDataDir = SoapAction;
+            TemplateDataFile = SoapAction + ".xml";
         }
     }
 
@@ -622,8 +622,8 @@ namespace LanroVel.NsEsss.WinApp
             xmlRootElementName = SoapAction + "Response";
             inXmlRootElementName = SoapAction + "Request";
             inXmlFirstChildElementName = "ProfilSpisu";
-            TeplateDataDir = SoapAction;
-            TeplateDataFile = SoapAction + ".xml";
+            TemplateDataDir = SoapAction;
+            TemplateDataFile = SoapAction + ".xml";
         }
     }
 
@@ -641,8 +641,8 @@ namespace LanroVel.NsEsss.WinApp
             xmlRootElementName = SoapAction + "Response";
             inXmlRootElementName = SoapAction + "Request";
             inXmlFirstChildElementName = "Subjekt";
-            TeplateDataDir = SoapAction;
-            TeplateDataFile = SoapAction + ".xml";
+            TemplateDataDir = SoapAction;
+            TemplateDataFile = SoapAction + ".xml";
         }
     }
 
@@ -660,8 +660,8 @@ namespace LanroVel.NsEsss.WinApp
             xmlRootElementName = SoapAction + "Response";
             inXmlRootElementName = SoapAction + "Request";
             inXmlFirstChildElementName = "Subjekt";
-            TeplateDataDir = SoapAction;
-            TeplateDataFile = SoapAction + ".xml";
+            TemplateDataDir = SoapAction;
+            TemplateDataFile = SoapAction + ".xml";
         }
     }
 
@@ -679,8 +679,8 @@ namespace LanroVel.NsEsss.WinApp
             xmlRootElementName = SoapAction + "Response";
             inXmlRootElementName = SoapAction + "Request";
             inXmlFirstChildElementName = "Identifikator";
-            TeplateDataDir = SoapAction;
-            TeplateDataFile = SoapAction + ".xml";
+            TemplateDataDir = SoapAction;
+            TemplateDataFile = SoapAction + ".xml";
         }
     }
 
@@ -698,8 +698,8 @@ namespace LanroVel.NsEsss.WinApp
             xmlRootElementName = SoapAction + "Response";
             inXmlRootElementName = SoapAction + "Request";
             inXmlFirstChildElementName = "Autorizace";
-            TeplateDataDir = SoapAction;
-            TeplateDataFile = SoapAction + ".xml";
+            TemplateDataDir = SoapAction;
+            TemplateDataFile = SoapAction + ".xml";
         }
     }
 

@@ -59,8 +59,8 @@ public partial class TestExportSpisovehoPlanuForm : TestExportBaseForm
             nsmgr.AddNamespace("nsesss", "http://www.mvcr.cz/nsesss/v4");
             // Selects only top-level groups under the root. Nested groups are reached by
             // ReadVecneSkupiny.
-            XmlNodeList nodeLiseVecneSkupiny = xmlDocument.SelectNodes("nsesss:SpisovyPlan/nsesss:PlanVecnaSkupina", nsmgr);
-            foreach (XmlNode vecnaSkupina in nodeLiseVecneSkupiny)
+            XmlNodeList nodeListVecneSkupiny = xmlDocument.SelectNodes("nsesss:SpisovyPlan/nsesss:PlanVecnaSkupina", nsmgr);
+            foreach (XmlNode vecnaSkupina in nodeListVecneSkupiny)
             {
                 ReadVecneSkupiny(vecnaSkupina, nsmgr);
             }

@@ -27,7 +27,7 @@ public class NsEssl2003XmlValidatorTests
         var document = new XmlDocument();
         document.LoadXml(wrong);
         var errors = new List<ValidationResultDto>();
-        string[] lines = NsEssl2003XmlValidator.XmlToFormatedText(document, true, ref errors).Split('\n');
+        string[] lines = NsEssl2003XmlValidator.XmlToFormattedText(document, true, ref errors).Split('\n');
         var invalid = validator.KomplexXmlValidation(wrong, "SpisovyPlan", Plan);
         Assert.Equal(string.Join("\n", lines), invalid.ValidatedXmlText);
         var error = Assert.Single(invalid.ValidationResults);

@@ -64,7 +64,7 @@ public class NsEssl2024XmlValidatorTests
         var document = new XmlDocument();
         document.LoadXml(xml);
         var errors = new List<ValidationResultDto>();
-        Assert.Equal(NsEsslXmlValidator.XmlToFormatedText(document, true, ref errors), result.ValidatedXmlText);
+        Assert.Equal(NsEsslXmlValidator.XmlToFormattedText(document, true, ref errors), result.ValidatedXmlText);
     }
 
     [Fact]
@@ -77,13 +77,13 @@ public class NsEssl2024XmlValidatorTests
     }
 
     [Fact]
-    public void XmlToFormatedTextIndentsWithoutDeclaration()
+    public void XmlToFormattedTextIndentsWithoutDeclaration()
     {
         var document = new XmlDocument();
         document.LoadXml("<?xml version=\"1.0\"?><a><b x=\"1\" y=\"2\"><c>text</c></b></a>");
         var errors = new List<ValidationResultDto>();
 
-        string text = NsEsslXmlValidator.XmlToFormatedText(document, true, ref errors);
+        string text = NsEsslXmlValidator.XmlToFormattedText(document, true, ref errors);
 
         Assert.Equal("<a>\r\n  <b\r\n    x=\"1\"\r\n    y=\"2\">\r\n    <c>text</c>\r\n  </b>\r\n</a>", text);
         Assert.Empty(errors);

@@ -153,7 +153,7 @@ namespace LanroVel.NsEsss.WinApp.NS2023
             ReadSubjektProperty(subjekt, xmlSubRow);
             subjektTable.AddSubjektRow(xmlSubRow);
             CopyColumnDefinition(dataGridViewSubjekty, dataGridViewDoruceni, "Odesilatel");
-            MegreRowsData(subjektTable, dataGridViewDoruceni, "Odesilatel", -1);
+            MergeRowsData(subjektTable, dataGridViewDoruceni, "Odesilatel", -1);
 
 
             ShowDetailData(dataGridViewDoruceni, keyValueDataSetDoruceni.Polozky, 0);
@@ -268,7 +268,7 @@ namespace LanroVel.NsEsss.WinApp.NS2023
             CopyColumnDefinition(dataGridView2dataGridViewVypraveniVypraveni, dataGridViewVypraveni, "");
             CopyColumnDefinition(dataGridViewSubjekty, dataGridViewVypraveni, "Adresat");
             CopyRowsData(vypraveniTable, dataGridViewVypraveni, "", -1);
-            MegreRowsData(subjekTable, dataGridViewVypraveni, "Adresat", -1);
+            MergeRowsData(subjekTable, dataGridViewVypraveni, "Adresat", -1);
         }
 
         public void ReadOdkazyNaSoubory(XmlNode odkazyNaSoubory, XmlNamespaceManager ns)
@@ -349,7 +349,7 @@ namespace LanroVel.NsEsss.WinApp.NS2023
             CopyColumnDefinition(dataGridViewSubjekty, dataGridViewSouvisejiciSubjekty, "");
             CopyColumnDefinition(dataGridViewDuvodVazby, dataGridViewSouvisejiciSubjekty, "");
             CopyRowsData(subjekTable, dataGridViewSouvisejiciSubjekty, "", -1);
-            MegreRowsData(souvisejiciSubjektTable, dataGridViewSouvisejiciSubjekty, "", -1);
+            MergeRowsData(souvisejiciSubjektTable, dataGridViewSouvisejiciSubjekty, "", -1);
         }
 
         public void ReadPoznamka(XmlNode uzivatelskePoznamky, XmlNamespaceManager ns)

@@ -224,8 +224,8 @@ public partial class NahledSpisu : NahledControl
         table.AddUdalostiRow(row);
 
         // === ParametryUdalosti ===
-        XmlNodeList xmlAdresaSpisu = udalost.SelectNodes("trp:ParametryUdalosti/trp:ParametrUdalosti", nsmgr);
-        foreach (XmlNode parametr in xmlAdresaSpisu)
+        XmlNodeList xmlParametryUdalosti = udalost.SelectNodes("trp:ParametryUdalosti/trp:ParametrUdalosti", nsmgr);
+        foreach (XmlNode parametr in xmlParametryUdalosti)
             this.AddParametrUdalostiByXmlNode(parametr, nsmgr, row.Poradi);
 
         return row;
@@ -325,7 +325,7 @@ public partial class NahledSpisu : NahledControl
         // Rows from the full-profile pass are copied first, and the document data is then merged
         // into the same grid.
         CopyRowsData(tableDokumentyVlozene, dataGridViewDokumentyVlozene, "", -1);
-        MegreRowsData(tableDokument, dataGridViewDokumentyVlozene, "", -1);
+        MergeRowsData(tableDokument, dataGridViewDokumentyVlozene, "", -1);
 
 
         // === DokumentIdVlozeny
@@ -368,9 +368,9 @@ public partial class NahledSpisu : NahledControl
 
         // Because the Dokument table was cleared above and this loop adds nothing to it, this is
         // always -1 here.
-        int rowDocumetIndex = tableDokument.Rows.Count - 1;
-        CopyRowsData(tableDokumentyVlozene, dataGridViewDokumentyVlozene, "", rowDocumetIndex);
-        MegreRowsData(tableDokumentIdVlozene, dataGridViewDokumentyVlozene, "", rowDocumetIndex);
+        int rowDocumentIndex = tableDokument.Rows.Count - 1;
+        CopyRowsData(tableDokumentyVlozene, dataGridViewDokumentyVlozene, "", rowDocumentIndex);
+        MergeRowsData(tableDokumentIdVlozene, dataGridViewDokumentyVlozene, "", rowDocumentIndex);
 
     }
 

@@ -205,7 +205,7 @@ namespace LanroVel.NsEsss.WinApp.NS2024
             }
         }
 
-        public void MegreRowsData(DataTable src, DataGridView trg, string colPrefix = "", int index = -1)
+        public void MergeRowsData(DataTable src, DataGridView trg, string colPrefix = "", int index = -1)
         {
             foreach (DataRow row in src.Rows)
             {

@@ -157,7 +157,7 @@ namespace LanroVel.NsEsss.WinApp.NS2024
             // The sender columns are added with the prefix Odesilatel, the same prefix the merge
             // on the next line is given.
             CopyColumnDefinition(this.dataGridViewSubjekty, this.dataGridViewDoruceni, "Odesilatel");
-            MegreRowsData(tableSubjekt, this.dataGridViewDoruceni, "Odesilatel");
+            MergeRowsData(tableSubjekt, this.dataGridViewDoruceni, "Odesilatel");
             // A delivery has a single row, so the detail shows row 0.
             ShowDetailData(this.dataGridViewDoruceni, keyValueDataSetDoruceni.Polozky, 0);
         }
@@ -271,7 +271,7 @@ namespace LanroVel.NsEsss.WinApp.NS2024
             CopyColumnDefinition(this.dataGridView2dataGridViewVypraveniVypraveni, this.dataGridViewVypraveni, "");
             CopyColumnDefinition(this.dataGridViewSubjekty, this.dataGridViewVypraveni, "Adresat");
             CopyRowsData(tableVypraveni, this.dataGridViewVypraveni);
-            MegreRowsData(tableSubjekt, this.dataGridViewVypraveni, "Adresat");
+            MergeRowsData(tableSubjekt, this.dataGridViewVypraveni, "Adresat");
         }
 
         public void ReadOdkazyNaSoubory(XmlNode odkazyNaSoubory, XmlNamespaceManager ns)
@@ -346,7 +346,7 @@ namespace LanroVel.NsEsss.WinApp.NS2024
             CopyColumnDefinition(dataGridViewSubjekty, dataGridViewSouvisejiciSubjekty, "");
             CopyColumnDefinition(dataGridViewDuvodVazby, dataGridViewSouvisejiciSubjekty, "");
             CopyRowsData(tableSubjekt, dataGridViewSouvisejiciSubjekty);
-            MegreRowsData(tableSouvisejiciSubjekt, dataGridViewSouvisejiciSubjekty);
+            MergeRowsData(tableSouvisejiciSubjekt, dataGridViewSouvisejiciSubjekty);
         }
 
         public void ReadPoznamka(XmlNode uzivatelskePoznamky, XmlNamespaceManager ns)
@@ -370,8 +370,8 @@ namespace LanroVel.NsEsss.WinApp.NS2024
         {
             NahledUdajeDokumentuDataSet.SouvisejiciDataTable tableSouvisejiciDokument = nahledUdajeDokumentuDataSet1.Souvisejici;
             tableSouvisejiciDokument.Clear();
-            XmlNodeList nlSouvisejiciDokummenty = souvisejiciDokument.SelectNodes("doc:SouvisejiciDokument", ns);
-            foreach (XmlNode node in nlSouvisejiciDokummenty)
+            XmlNodeList nlSouvisejiciDokumenty = souvisejiciDokument.SelectNodes("doc:SouvisejiciDokument", ns);
+            foreach (XmlNode node in nlSouvisejiciDokumenty)
             {
                 NahledUdajeDokumentuDataSet.SouvisejiciRow rowSouvisejici = tableSouvisejiciDokument.NewSouvisejiciRow();
                 currentxmlNode = node;

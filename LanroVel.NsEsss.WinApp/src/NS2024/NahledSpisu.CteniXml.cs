@@ -274,7 +274,7 @@ public partial class NahledSpisu : NahledControl {
             dokumentRows.AddDokumentRow(docRow);
         }
         CopyRowsData(dokumentVlozenyRows, dataGridViewDokumentyVlozene, "", -1);
-        MegreRowsData(dokumentRows, dataGridViewDokumentyVlozene, "", -1);
+        MergeRowsData(dokumentRows, dataGridViewDokumentyVlozene, "", -1);
 
         NahledUdajeDokumentuDataSet.DokumentIdDataTable dokumentIdRows = nahledUdajeDokumentuDataSet.DokumentId;
         dokumentIdRows.Clear();
@@ -305,7 +305,7 @@ public partial class NahledSpisu : NahledControl {
         }
         int dokMaxIndex = dokumentRows.Rows.Count - 1;
         CopyRowsData(dokumentVlozenyRows, dataGridViewDokumentyVlozene, "", dokMaxIndex);
-        MegreRowsData(dokumentIdRows, dataGridViewDokumentyVlozene, "", dokMaxIndex);
+        MergeRowsData(dokumentIdRows, dataGridViewDokumentyVlozene, "", dokMaxIndex);
     }
 
     private void dataGridViewDokumentyVlozene_RowEnter(object sender, System.Windows.Forms.DataGridViewCellEventArgs e) {

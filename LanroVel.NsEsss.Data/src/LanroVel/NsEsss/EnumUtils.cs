@@ -20,7 +20,7 @@ public static class EnumUtils
     /// <summary>
     /// Maps every value of TEnum to its description. Values without a Description map to null.
     /// </summary>
-    public static Dictionary<TEnum, string> GetItemsWithDescrition<TEnum>()
+    public static Dictionary<TEnum, string> GetItemsWithDescription<TEnum>()
     {
         Type enumType = typeof(TEnum);
         if (!enumType.IsEnum)

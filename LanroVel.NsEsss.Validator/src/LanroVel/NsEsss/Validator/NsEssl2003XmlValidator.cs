@@ -251,7 +251,7 @@ namespace LanroVel.NsEsss.Validator
         /// InnerXml is returned instead. The output has no XML declaration, uses two-space
         /// indentation and CRLF line breaks, and drops duplicate namespace declarations.
         /// </summary>
-        public static string XmlToFormatedText(XmlDocument xmlDocument, bool newLineOnAttributes, ref List<ValidationResultDto> validationError)
+        public static string XmlToFormattedText(XmlDocument xmlDocument, bool newLineOnAttributes, ref List<ValidationResultDto> validationError)
         {
             StringBuilder sb = new StringBuilder();
 
@@ -299,7 +299,7 @@ namespace LanroVel.NsEsss.Validator
             // schema errors point into the reformatted text that is returned as ValidatedXmlText.
             // If formatting fails, its error goes into the same result list and the original text
             // is validated instead.
-            string FormatedXmlTextForValidation = XmlToFormatedText(xmlDocument, newLineOnAttributes, ref validationResults);
+            string FormatedXmlTextForValidation = XmlToFormattedText(xmlDocument, newLineOnAttributes, ref validationResults);
             if (string.IsNullOrWhiteSpace(FormatedXmlTextForValidation))
                 FormatedXmlTextForValidation = xmlTextForValidation;
 

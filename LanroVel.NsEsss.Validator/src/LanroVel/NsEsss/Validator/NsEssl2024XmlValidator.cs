@@ -277,7 +277,7 @@ namespace LanroVel.NsEsss.Validator
       XmlDocument document = new XmlDocument();
       document.LoadXml(xmlTextForValidation);
 
-      string xmlTextForValidationFormatted = NsEsslXmlValidator.XmlToFormatedText(document, newLineOnAttributes, ref validationResults);
+      string xmlTextForValidationFormatted = NsEsslXmlValidator.XmlToFormattedText(document, newLineOnAttributes, ref validationResults);
       if (String.IsNullOrWhiteSpace(xmlTextForValidationFormatted))
       {
         xmlTextForValidationFormatted = xmlTextForValidation;

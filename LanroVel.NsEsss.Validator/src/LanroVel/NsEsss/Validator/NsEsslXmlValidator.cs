@@ -16,7 +16,7 @@ namespace LanroVel.NsEsss.Validator
     /// <param name="xmlDocument"></param>
     /// <param name="newLineOnAttributes"></param>
     /// <param name="validationError"></param>
-    public static string XmlToFormatedText(XmlDocument xmlDocument, bool newLineOnAttributes, ref List<LanroVel.NsEsss.Data.ValidationResultDto> validationError)
+    public static string XmlToFormattedText(XmlDocument xmlDocument, bool newLineOnAttributes, ref List<LanroVel.NsEsss.Data.ValidationResultDto> validationError)
     {
       StringBuilder xmlTextForValidation = new StringBuilder();
       var encodingUTF8 = System.Text.Encoding.UTF8;
