@@ -149,7 +149,7 @@ public class AtestaceManager
     public void SaveAtestace(AtestaceDto atestaceDto)
     {
         // LoadAtestace must build the same path.
-        var fileNameAtestace = Path.Combine($"{RootPath}", $"Atestace{atestaceDto.Id}", "atestace.xml");
+        var fileNameAtestace = Path.Combine(RootPath, $"Atestace{atestaceDto.Id}", "atestace.xml");
         SaveObject<AtestaceDto>(atestaceDto, fileNameAtestace);
         if (AtestaceSaved != null)
         {
@@ -160,7 +160,7 @@ public class AtestaceManager
 
     public AtestaceDto LoadAtestace(int atestaceId)
     {
-        var fileNameAtestace = Path.Combine($"{RootPath}", $"Atestace{atestaceId}", "atestace.xml");
+        var fileNameAtestace = Path.Combine(RootPath, $"Atestace{atestaceId}", "atestace.xml");
         if (!File.Exists(fileNameAtestace))
         {
             throw new InvalidDataException($"Pro zadanou atestaci s ID:{atestaceId} nebylo možné na disku dohledat soubory s daty atestace.");
@@ -290,7 +290,6 @@ public class AtestaceManager
                 fs.Position = 0;
             }
             atestaceGlobal.LastAtestaceId++;
-            int newAtestaceId = atestaceGlobal.LastAtestaceId;
             // This writes into the stream that is already open rather than reopening the file,
             // because the file is locked by this very handle.
             SaveAtestaceGlobal(fs);
@@ -303,15 +302,15 @@ public class AtestaceManager
             // The certification folder has to exist before its atestace.xml can be created inside
             // it.
             Directory.CreateDirectory(atestaceRootDir);
-            foreach (var root in atestaceDto.Tests)  //Musím pro root přesně kopírovat strukturu testů
+            foreach (var test in atestaceDto.Tests)  //Musím pro root přesně kopírovat strukturu testů
             {   
-                Directory.CreateDirectory(GetTestPath(atestaceDto, root));
-                foreach(var dir in root.Versions)
+                Directory.CreateDirectory(GetTestPath(atestaceDto, test));
+                foreach(var verze in test.Versions)
                 {
                     Directory.CreateDirectory(GetVerzePath(atestaceDto, atestaceDto.Tests[0], atestaceDto.Tests[0].Versions[0]));
                 }
             }
-            var fileNameAtestace = Path.Combine(atestaceRootDir, $"atestace.xml");
+            var fileNameAtestace = Path.Combine(atestaceRootDir, "atestace.xml");
             SaveObject(atestaceDto, fileNameAtestace);
         }
         // The returned number is the one just stored in the global file and used for the new

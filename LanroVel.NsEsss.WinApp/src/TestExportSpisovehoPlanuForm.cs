@@ -52,9 +52,8 @@ public partial class TestExportSpisovehoPlanuForm : TestExportBaseForm
             spisovyZnakDataTable.Clear();
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
-            String xmlText = fctb.Text;
             XmlDocument xmlDocument = new XmlDocument();
-            xmlDocument.LoadXml(xmlText);
+            xmlDocument.LoadXml(fctb.Text);
             XmlNamespaceManager nsmgr = new XmlNamespaceManager(xmlDocument.NameTable);
             nsmgr.AddNamespace("nsesss", "http://www.mvcr.cz/nsesss/v4");
             // Selects only top-level groups under the root. Nested groups are reached by
@@ -143,14 +142,14 @@ public partial class TestExportSpisovehoPlanuForm : TestExportBaseForm
         filterAllText.Append(urcenoProTypoveSpisy).Append(" ");
         // Only the exact lowercase "ano" sets the flag. A missing element or any other value gives
         // false.
-        row.UrcenoProTypoveSpisy = (urcenoProTypoveSpisy == "ano") ? true : false;
+        row.UrcenoProTypoveSpisy = urcenoProTypoveSpisy == "ano";
 
         row.ZpusobVedeni = GetValue(vecnaSkupina, nsmgr, "nsesss:EvidencniUdaje/nsesss:ZpusobVedeni");
         filterAllText.Append(row.ZpusobVedeni).Append(" ");
 
         var trvalySkartacniSouhlas = GetValue(vecnaSkupina, nsmgr, "nsesss:EvidencniUdaje/nsesss:TrvalySkartacniSouhlas");
         filterAllText.Append(trvalySkartacniSouhlas).Append(" ");
-        row.TrvalySkartacniSouhlas = (trvalySkartacniSouhlas == "ano") ? true : false;
+        row.TrvalySkartacniSouhlas = trvalySkartacniSouhlas == "ano";
 
         // Must be set before the row is added so the filter sees it from the start.
         row._AllText = filterAllText.ToString();

@@ -123,15 +123,14 @@ public partial class TestExportTransakcniLogSystemuForm : TestExportBaseForm
         try
         {
             XmlDocument document = new();
-            UdalostiDataTable proTable = transakcniLogSystemuDataSet.Udalosti;
-            ParametryUdalostiDataTable pxTable = transakcniLogSystemuDataSet.ParametryUdalosti;
+            UdalostiDataTable udalostiTable = transakcniLogSystemuDataSet.Udalosti;
+            ParametryUdalostiDataTable parametryTable = transakcniLogSystemuDataSet.ParametryUdalosti;
             // Both tables are cleared before parsing. If LoadXml throws, the grids stay empty and
             // the exception propagates; the finally block only restores the cursor.
-            proTable.Clear();
-            pxTable.Clear();
+            udalostiTable.Clear();
+            parametryTable.Clear();
             Cursor.Current = Cursors.WaitCursor;
-            string xmlText = fctb.Text;
-            document.LoadXml(xmlText);
+            document.LoadXml(fctb.Text);
 
             XmlNamespaceManager namespaceManager = new(document.NameTable);
             // The prefix must be registered, or the prefixed XPath below throws and nothing is
@@ -155,73 +154,72 @@ public partial class TestExportTransakcniLogSystemuForm : TestExportBaseForm
     private UdalostiRow AddUdalostByXmlNode(XmlNode udalost, XmlNamespaceManager nsmgr)
     {
         System.Text.StringBuilder allText = new();
-        UdalostiDataTable proTable = transakcniLogSystemuDataSet.Udalosti;
-        UdalostiRow proRow = proTable.NewUdalostiRow();
+        UdalostiDataTable udalostiTable = transakcniLogSystemuDataSet.Udalosti;
+        UdalostiRow udalostRow = udalostiTable.NewUdalostiRow();
         // A missing Poradi becomes 0. Parameters are linked only by Poradi, so events without one
         // or with duplicate values share a parameter list.
-        proRow.Poradi = GetValueNumber(udalost, nsmgr, "trp:Poradi") ?? 0;
-        allText.Append(proRow.Poradi).Append(" ");
+        udalostRow.Poradi = GetValueNumber(udalost, nsmgr, "trp:Poradi") ?? 0;
+        allText.Append(udalostRow.Poradi).Append(" ");
         // When no date is found, DatumVzniku is left unset.
-        DateTime? time = GetValueDateTime(udalost, nsmgr, "trp:DatumVzniku");
-        if (time != null)
+        DateTime? datumVzniku = GetValueDateTime(udalost, nsmgr, "trp:DatumVzniku");
+        if (datumVzniku != null)
         {
-            proRow.DatumVzniku = time.Value;
+            udalostRow.DatumVzniku = datumVzniku.Value;
         }
-        proRow.provedlKdo = GetValue(udalost, nsmgr, "trp:provedlKdo");
-        allText.Append(proRow.provedlKdo).Append(" ");
+        udalostRow.provedlKdo = GetValue(udalost, nsmgr, "trp:provedlKdo");
+        allText.Append(udalostRow.provedlKdo).Append(" ");
         string typUdalosti = GetValue(udalost, nsmgr, "trp:TypUdalosti/trp:TypUdalostiId");
         // The Id is preferred, and the text is used only when the Id is missing or whitespace.
         if (string.IsNullOrWhiteSpace(typUdalosti))
         {
             typUdalosti = GetValue(udalost, nsmgr, "trp:TypUdalosti/trp:TypUdalostiText");
         }
-        proRow.TypUdalosti = typUdalosti;
-        allText.Append(proRow.TypUdalosti).Append(" ");
-        proRow.PopisUdalosti = GetValue(udalost, nsmgr, "trp:PopisUdalosti");
+        udalostRow.TypUdalosti = typUdalosti;
+        allText.Append(udalostRow.TypUdalosti).Append(" ");
+        udalostRow.PopisUdalosti = GetValue(udalost, nsmgr, "trp:PopisUdalosti");
         string typObjektu = GetValue(udalost, nsmgr, "trp:Objekt/trp:TypObjektuId");
         if (string.IsNullOrWhiteSpace(typObjektu))
         {
             typObjektu = GetValue(udalost, nsmgr, "trp:Objekt/trp:TypObjektuText");
         }
-        proRow.TypObjektu = typObjektu;
-        allText.Append(proRow.TypObjektu).Append(" ");
-        proRow.ObjektHodnotaID = GetValue(udalost, nsmgr, "trp:Objekt/trp:Identifikator/trp:HodnotaID");
-        allText.Append(proRow.ObjektHodnotaID).Append(" ");
-        proRow.ObjektZdrojID = GetValue(udalost, nsmgr, "trp:Objekt/trp:Identifikator/trp:ZdrojID");
-        allText.Append(proRow.ObjektZdrojID).Append(" ");
+        udalostRow.TypObjektu = typObjektu;
+        allText.Append(udalostRow.TypObjektu).Append(" ");
+        udalostRow.ObjektHodnotaID = GetValue(udalost, nsmgr, "trp:Objekt/trp:Identifikator/trp:HodnotaID");
+        allText.Append(udalostRow.ObjektHodnotaID).Append(" ");
+        udalostRow.ObjektZdrojID = GetValue(udalost, nsmgr, "trp:Objekt/trp:Identifikator/trp:ZdrojID");
+        allText.Append(udalostRow.ObjektZdrojID).Append(" ");
         // PopisUdalosti is read earlier but appended last to the search text.
-        allText.Append(proRow.PopisUdalosti).Append(" ");
-        proRow._AllText = allText.ToString();
-        proTable.AddUdalostiRow(proRow);
-        XmlNodeList ParametriUdalosti = udalost.SelectNodes("trp:ParametryUdalosti/trp:ParametrUdalosti", nsmgr);
-        foreach (XmlNode parametr in ParametriUdalosti)
+        allText.Append(udalostRow.PopisUdalosti).Append(" ");
+        udalostRow._AllText = allText.ToString();
+        udalostiTable.AddUdalostiRow(udalostRow);
+        XmlNodeList parametryUdalosti = udalost.SelectNodes("trp:ParametryUdalosti/trp:ParametrUdalosti", nsmgr);
+        foreach (XmlNode parametr in parametryUdalosti)
         {
-            AddParametrUdalostiByXmlNode(parametr, nsmgr, proRow.Poradi);
+            AddParametrUdalostiByXmlNode(parametr, nsmgr, udalostRow.Poradi);
         }
-        return proRow;
+        return udalostRow;
     }
 
     private ParametryUdalostiRow AddParametrUdalostiByXmlNode(XmlNode parametr, XmlNamespaceManager nsmgr, int poradi)
     {
         System.Text.StringBuilder allText = new();
-        ParametryUdalostiDataTable pxTable = transakcniLogSystemuDataSet.ParametryUdalosti;
-        ParametryUdalostiRow pxRow = pxTable.NewParametryUdalostiRow();
-        pxRow.Poradi = poradi;
-        pxRow.NazevParametru = GetValue(parametr, nsmgr, "trp:NazevParametru");
-        allText.Append(pxRow.NazevParametru).Append(' ');
-        pxRow.HodnotaParametru = GetValue(parametr, nsmgr, "trp:HodnotaParametru");
-        allText.Append(pxRow.HodnotaParametru).Append(' ');
-        pxRow._AllText = allText.ToString();
-        pxTable.AddParametryUdalostiRow(pxRow);
-        return pxRow;
+        ParametryUdalostiDataTable parametryTable = transakcniLogSystemuDataSet.ParametryUdalosti;
+        ParametryUdalostiRow parametrRow = parametryTable.NewParametryUdalostiRow();
+        parametrRow.Poradi = poradi;
+        parametrRow.NazevParametru = GetValue(parametr, nsmgr, "trp:NazevParametru");
+        allText.Append(parametrRow.NazevParametru).Append(' ');
+        parametrRow.HodnotaParametru = GetValue(parametr, nsmgr, "trp:HodnotaParametru");
+        allText.Append(parametrRow.HodnotaParametru).Append(' ');
+        parametrRow._AllText = allText.ToString();
+        parametryTable.AddParametryUdalostiRow(parametrRow);
+        return parametrRow;
     }
     #endregion preview
 
     #region manage data
     private void dataGridViewUdalosti_CellEnter(object sender, DataGridViewCellEventArgs e)
     {
-        int selectedRow = e.RowIndex;
-        ShowUdalostiParam(selectedRow);
+        ShowUdalostiParam(e.RowIndex);
     }
 
     public void ShowUdalostiParam(int rowUdalostiIndex)
