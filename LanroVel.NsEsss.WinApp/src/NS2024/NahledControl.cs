@@ -284,8 +284,7 @@ namespace LanroVel.NsEsss.WinApp.NS2024
         public string GetValueAttribute(XmlNode xmlNode, XmlNamespaceManager nsmgr, string xpath, string attributeName)
         {
             XmlNode? node = xmlNode.SelectSingleNode(xpath, nsmgr);
-            string retValue = GetValueAttribute(node, nsmgr, attributeName);
-            return retValue; 
+            return GetValueAttribute(node, nsmgr, attributeName);
         }
         public string GetValueAttribute(XmlNode xmlNode, XmlNamespaceManager nsmgr, string attributeName)
         {
@@ -334,19 +333,18 @@ namespace LanroVel.NsEsss.WinApp.NS2024
             XmlNode? node = xmlNode.SelectSingleNode(xpath, nsmgr);
             if (node != null)
             {
-                int dt;
+                int cislo;
                 // Text that is not an integer, or that overflows Int32, gives null.
-                if (Int32.TryParse(node.InnerText, out dt))
-                    retValue = dt;
+                if (Int32.TryParse(node.InnerText, out cislo))
+                    retValue = cislo;
             }
             return retValue;
         }
         public void ShowDetailData (DataGridView src, KeyValueDataSet.PolozkyDataTable trg, int rowIndex) 
         {  
-            var tabPolozky = trg;
             // The list is cleared before the range check, so an out-of-range index leaves it
             // empty.
-            tabPolozky.Clear();
+            trg.Clear();
             if (rowIndex >= 0 && rowIndex < src.RowCount)
             {
                 Dictionary<string,string> selected = new Dictionary<string,string> (); 
@@ -361,10 +359,10 @@ namespace LanroVel.NsEsss.WinApp.NS2024
                     // datagridView.Rows[rowIndex].Cells[key].Value .. musime zajistit, ze sloupce jsou stejne nazvane a se stejnymi nazvy
                     if (src.Rows[rowIndex].Cells[key].Value == null)
                         continue;
-                    var tab = tabPolozky.NewPolozkyRow();
-                    tab.PolozkaName = selected[key];
-                    tab.PolozkaValue = src.Rows[rowIndex].Cells[key].Value.ToString();
-                    tabPolozky.AddPolozkyRow(tab);
+                    var polozka = trg.NewPolozkyRow();
+                    polozka.PolozkaName = selected[key];
+                    polozka.PolozkaValue = src.Rows[rowIndex].Cells[key].Value.ToString();
+                    trg.AddPolozkyRow(polozka);
                 }
             }
         }
@@ -381,19 +379,18 @@ namespace LanroVel.NsEsss.WinApp.NS2024
                         selected.Add(col.DataPropertyName, col.HeaderText);
 
                 var row = src.Rows[rowIndex]; 
-                var tabPolozky = trg;
                 // Unlike the grid overload, the list is cleared only for a valid index, so an
                 // out-of-range index leaves the previous items in place.
-                tabPolozky.Clear();
+                trg.Clear();
                 foreach (string key in selected.Keys)
                 {
                     // datagridView.Rows[rowIndex].Cells[key].Value .. musime zajistit, ze sloupce jsou stejne nazvane a se stejnymi nazvy
                     if (row[key] is DBNull)
                         continue;
-                    var tab = tabPolozky.NewPolozkyRow();
-                    tab.PolozkaName = selected[key];
-                    tab.PolozkaValue = row[key].ToString();
-                    tabPolozky.AddPolozkyRow(tab);
+                    var polozka = trg.NewPolozkyRow();
+                    polozka.PolozkaName = selected[key];
+                    polozka.PolozkaValue = row[key].ToString();
+                    trg.AddPolozkyRow(polozka);
                 }
             }
         }
@@ -441,7 +438,7 @@ namespace LanroVel.NsEsss.WinApp.NS2024
             return sb.ToString();
         }
 
-        public static void SaveAsExcel(DataGridView gridGridView, DataTable dataTable)
+        public static void SaveAsExcel(DataGridView grid, DataTable dataTable)
         {
             var folder =  Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
             using var saveFileDialogExcel = new SaveFileDialog { DefaultExt = "xlsx", FileName = "SpisovýPlán.xlsx", Title = "Uložit jako Excel" };
@@ -454,7 +451,7 @@ namespace LanroVel.NsEsss.WinApp.NS2024
                 List < string > selectedCol = new List<string>();
                 // headers and selectedCol are filled together, so their positions correspond one
                 // to one.
-                foreach (DataGridViewColumn col in gridGridView.Columns)
+                foreach (DataGridViewColumn col in grid.Columns)
                 {
                     if (col.DataPropertyName.StartsWith("_"))
                         continue;  

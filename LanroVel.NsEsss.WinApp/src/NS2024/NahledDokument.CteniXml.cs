@@ -108,12 +108,12 @@ namespace LanroVel.NsEsss.WinApp.NS2024
             tableDokument.Clear();
 
             // profil dokumentu
-            NahledUdajeDokumentuDataSet.DokumentRow rowTop = tableDokument.NewDokumentRow();
+            NahledUdajeDokumentuDataSet.DokumentRow rowDokument = tableDokument.NewDokumentRow();
             // ReadDokumentProfil works on these two fields, so they are set first.
             currentxmlNode = dokument;
-            currentRow = rowTop;
-            ReadDokumentProfil(rowTop);
-            tableDokument.AddDokumentRow(rowTop);
+            currentRow = rowDokument;
+            ReadDokumentProfil(rowDokument);
+            tableDokument.AddDokumentRow(rowDokument);
             // The profile table holds a single row, so the detail shows row 0.
             ShowDetailData(nahledUdajeDokumentuDataSet1.Dokument, dataGridViewDokument, keyValueDataSetDokument.Polozky, 0);
         }
@@ -366,11 +366,11 @@ namespace LanroVel.NsEsss.WinApp.NS2024
             }
         }
 
-        public void ReadSouvisejiciDokument(XmlNode souvisejiciDokument, XmlNamespaceManager ns)
+        public void ReadSouvisejiciDokument(XmlNode dokument, XmlNamespaceManager ns)
         {
             NahledUdajeDokumentuDataSet.SouvisejiciDataTable tableSouvisejiciDokument = nahledUdajeDokumentuDataSet1.Souvisejici;
             tableSouvisejiciDokument.Clear();
-            XmlNodeList nlSouvisejiciDokumenty = souvisejiciDokument.SelectNodes("doc:SouvisejiciDokument", ns);
+            XmlNodeList nlSouvisejiciDokumenty = dokument.SelectNodes("doc:SouvisejiciDokument", ns);
             foreach (XmlNode node in nlSouvisejiciDokumenty)
             {
                 NahledUdajeDokumentuDataSet.SouvisejiciRow rowSouvisejici = tableSouvisejiciDokument.NewSouvisejiciRow();
@@ -502,15 +502,13 @@ namespace LanroVel.NsEsss.WinApp.NS2024
             {
                 DataGridViewRow dataGridViewRow = dataGridViewUdalosti.Rows[rowUdalostiIndex];
                 var value = dataGridViewRow.Cells["poradiDataGridViewTextBoxColumn"].Value;
-                int Poradi;
                 // A cell value that is not a boxed int, such as DBNull, also leaves the filter as
                 // it was.
-                if (value is int)
+                if (value is int poradi)
                 {
                     // For Poradi 3 the filter is poradi=3, with the typed parameter text.
-                    Poradi = (int)value;
                     // vypis pozadavku
-                    selectedPoradi = Poradi;
+                    selectedPoradi = poradi;
                     this.bindingSourceParametryUdalosti.Filter = ParamsFilter(tbxFilterParams.Text);
                 }
             }

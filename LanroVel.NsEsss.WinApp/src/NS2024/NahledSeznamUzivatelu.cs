@@ -20,9 +20,9 @@ public partial class NahledSeznamUzivatelu : NahledControl
 			nsmgr.AddNamespace("trp", NameSpaceLog);
 
 			// An export without Uzivatel elements adds no rows.
-			XmlNodeList listSeznamUzivatelu = doc.SelectNodes("doc:Export/doc:SeznamUzivatelu/doc:Uzivatel", nsmgr);
-			foreach (XmlNode listSeznamUzivatelu2 in listSeznamUzivatelu) {
-				AddUzivatelListByXmlNode(listSeznamUzivatelu2, nsmgr);
+			XmlNodeList uzivatele = doc.SelectNodes("doc:Export/doc:SeznamUzivatelu/doc:Uzivatel", nsmgr);
+			foreach (XmlNode uzivatel in uzivatele) {
+				AddUzivatelByXmlNode(uzivatel, nsmgr);
 			}
 		}
 		finally {
@@ -31,7 +31,7 @@ public partial class NahledSeznamUzivatelu : NahledControl
 		}
 	}
 
-	private void AddUzivatelListByXmlNode(XmlNode uzivatel, XmlNamespaceManager nsmgr)
+	private void AddUzivatelByXmlNode(XmlNode uzivatel, XmlNamespaceManager nsmgr)
 	{
 		NahledUdajeDokumentuDataSet.UzivatelDataTable uzivatelTable = nahledUdajeDokumentuDataSet1.Uzivatel;
 		NahledUdajeDokumentuDataSet.UzivatelRow uzivatelRow = uzivatelTable.NewUzivatelRow();

@@ -61,12 +61,12 @@ namespace LanroVel.NsEsss.WinApp.NS2024
 
         public void ShowSouborProfil(XmlNode soubor, XmlNamespaceManager ns)
         {
-            var tiDT = this.nahledUdajeDokumentuDataSet1.TransferFile;
-            var ti = tiDT.NewTransferFileRow();
+            var transferFileTable = this.nahledUdajeDokumentuDataSet1.TransferFile;
+            var souborRow = transferFileTable.NewTransferFileRow();
             // SetItem gets no node or row, so these two fields must point at the current element
             // and row before each SetItem call.
             this.currentxmlNode = soubor;
-            this.currentRow = ti;
+            this.currentRow = souborRow;
 
             SetItem("IdentifikatorHodnotaID", "Identifikator/HodnotaID", false);
             SetItem("IdentifikatorZdrojID", "Identifikator/ZdrojID", false);
@@ -76,35 +76,35 @@ namespace LanroVel.NsEsss.WinApp.NS2024
             SetItem("Verze", "AktualniVerze/Verze", false);
             // These attributes sit on the AktualniVerze element. For old versions, they are read
             // from the StaraVerze element itself.
-            ti.dmMimeType = GetValueAttribute(soubor, ns, "doc:AktualniVerze", "dmMimeType");
-            ti.dmFileDescr= GetValueAttribute(soubor, ns, "doc:AktualniVerze", "dmFileDescr");
-            ti.dmFinalniVerze = GetValueAttribute(soubor, ns, "doc:AktualniVerze", "dmFinalniVerze");
-            tiDT.AddTransferFileRow(ti);
+            souborRow.dmMimeType = GetValueAttribute(soubor, ns, "doc:AktualniVerze", "dmMimeType");
+            souborRow.dmFileDescr= GetValueAttribute(soubor, ns, "doc:AktualniVerze", "dmFileDescr");
+            souborRow.dmFinalniVerze = GetValueAttribute(soubor, ns, "doc:AktualniVerze", "dmFinalniVerze");
+            transferFileTable.AddTransferFileRow(souborRow);
 
             ShowDetailData(this.nahledUdajeDokumentuDataSet1.TransferFile, dataGridViewSoubor, this.keyValueDataSetSoubor.Polozky, 0);
             // Both grids bind to the same TransferFile table, and the old-versions grid lists old
             // versions only, so the current-version row goes once its detail is shown.
-            tiDT.Clear();
+            transferFileTable.Clear();
         }
 
         public void ReadStareVerze(XmlNode stareVerze, XmlNamespaceManager ns)
         {
-            var tiDT = this.nahledUdajeDokumentuDataSet1.TransferFile;
+            var transferFileTable = this.nahledUdajeDokumentuDataSet1.TransferFile;
             var staraVerzes = stareVerze.SelectNodes("doc:StaraVerze", ns);
             foreach (XmlNode staraVerze in staraVerzes)
             {
-                var ti = tiDT.NewTransferFileRow();
+                var staraVerzeRow = transferFileTable.NewTransferFileRow();
                 this.currentxmlNode = staraVerze;
-                this.currentRow = ti;
+                this.currentRow = staraVerzeRow;
 
                 SetItem("dmLocalRelativePath", "dmLocalRelativePath", false);
                 SetItem("dmLocalFileName", "dmLocalFileName", false);
                 SetItem("DatumCasVytvoreni", "DatumCasVytvoreni", false);
                 SetItem("Verze", "Verze", false);
-                ti.dmMimeType = GetValueAttribute(staraVerze, ns, "dmMimeType");
-                ti.dmFileDescr = GetValueAttribute(staraVerze, ns, "dmFileDescr");
-                ti.dmFinalniVerze = GetValueAttribute(staraVerze, ns, "dmFinalniVerze");
-                tiDT.AddTransferFileRow(ti);
+                staraVerzeRow.dmMimeType = GetValueAttribute(staraVerze, ns, "dmMimeType");
+                staraVerzeRow.dmFileDescr = GetValueAttribute(staraVerze, ns, "dmFileDescr");
+                staraVerzeRow.dmFinalniVerze = GetValueAttribute(staraVerze, ns, "dmFinalniVerze");
+                transferFileTable.AddTransferFileRow(staraVerzeRow);
             }
         }
 
@@ -121,70 +121,70 @@ namespace LanroVel.NsEsss.WinApp.NS2024
         {
             StringBuilder sbAllText = new();
 
-            var udDT = this.transakcniLogSystemuDataSet.Udalosti;
-            var ud = udDT.NewUdalostiRow();
+            var udalostiTable = this.transakcniLogSystemuDataSet.Udalosti;
+            var udalostRow = udalostiTable.NewUdalostiRow();
 
             // An event without Poradi gets 0. Parameters are linked to their event only by this
             // number, so events that share a number also share their parameters.
-            ud.Poradi = GetValueNumber(udalost, nsmgr, "trp:Poradi").GetValueOrDefault();
+            udalostRow.Poradi = GetValueNumber(udalost, nsmgr, "trp:Poradi").GetValueOrDefault();
             // _AllText joins Poradi, provedlKdo, TypUdalosti, TypObjektu, HodnotaID, ZdrojID and
             // PopisUdalosti, each followed by one space. PopisUdalosti comes last even though it
             // is read earlier. For example, Poradi 7 with provedlKdo "abc" and everything else
             // empty gives "7 abc " followed by five more spaces.
-            sbAllText.Append(ud.Poradi).Append(' ');
-            var datumVznikuS = GetValueDateTime(udalost, nsmgr, "trp:DatumVzniku");
-            if (datumVznikuS.HasValue)
-                ud.DatumVzniku = datumVznikuS.Value;
-            ud.provedlKdo = GetValue(udalost, nsmgr, "trp:provedlKdo");
-            sbAllText.Append(ud.provedlKdo).Append(' ');
-            var typUdalostiS = GetValue(udalost, nsmgr, "trp:TypUdalosti/trp:TypUdalostiId");
+            sbAllText.Append(udalostRow.Poradi).Append(' ');
+            var datumVzniku = GetValueDateTime(udalost, nsmgr, "trp:DatumVzniku");
+            if (datumVzniku.HasValue)
+                udalostRow.DatumVzniku = datumVzniku.Value;
+            udalostRow.provedlKdo = GetValue(udalost, nsmgr, "trp:provedlKdo");
+            sbAllText.Append(udalostRow.provedlKdo).Append(' ');
+            var typUdalosti = GetValue(udalost, nsmgr, "trp:TypUdalosti/trp:TypUdalostiId");
             // The Id is preferred. The text is used only when the Id is missing or whitespace.
-            if (string.IsNullOrWhiteSpace(typUdalostiS))
-                typUdalostiS= GetValue(udalost, nsmgr, "trp:TypUdalosti/trp:TypUdalostiText");
-            ud.TypUdalosti = typUdalostiS;
-            sbAllText.Append(ud.TypUdalosti).Append(' ');
-            ud.PopisUdalosti = GetValue(udalost, nsmgr, "trp:PopisUdalosti");
+            if (string.IsNullOrWhiteSpace(typUdalosti))
+                typUdalosti= GetValue(udalost, nsmgr, "trp:TypUdalosti/trp:TypUdalostiText");
+            udalostRow.TypUdalosti = typUdalosti;
+            sbAllText.Append(udalostRow.TypUdalosti).Append(' ');
+            udalostRow.PopisUdalosti = GetValue(udalost, nsmgr, "trp:PopisUdalosti");
 
-            var objektTypS = GetValue(udalost, nsmgr, "trp:Objekt/trp:TypObjektuId");
-            if (string.IsNullOrWhiteSpace(objektTypS))
-                objektTypS = GetValue(udalost, nsmgr, "trp:Objekt/trp:TypObjektuText");
-            ud.TypObjektu = objektTypS;
-            sbAllText.Append(ud.TypObjektu).Append(' ');
-            ud.ObjektHodnotaID = GetValue(udalost, nsmgr, "trp:Objekt/trp:Identifikator/trp:HodnotaID");
-            sbAllText.Append(ud.ObjektHodnotaID).Append(' ');
-            ud.ObjektZdrojID = GetValue(udalost, nsmgr, "trp:Objekt/trp:Identifikator/trp:ZdrojID");
-            sbAllText.Append(ud.ObjektZdrojID).Append(' ');
+            var typObjektu = GetValue(udalost, nsmgr, "trp:Objekt/trp:TypObjektuId");
+            if (string.IsNullOrWhiteSpace(typObjektu))
+                typObjektu = GetValue(udalost, nsmgr, "trp:Objekt/trp:TypObjektuText");
+            udalostRow.TypObjektu = typObjektu;
+            sbAllText.Append(udalostRow.TypObjektu).Append(' ');
+            udalostRow.ObjektHodnotaID = GetValue(udalost, nsmgr, "trp:Objekt/trp:Identifikator/trp:HodnotaID");
+            sbAllText.Append(udalostRow.ObjektHodnotaID).Append(' ');
+            udalostRow.ObjektZdrojID = GetValue(udalost, nsmgr, "trp:Objekt/trp:Identifikator/trp:ZdrojID");
+            sbAllText.Append(udalostRow.ObjektZdrojID).Append(' ');
 
-            sbAllText.Append(ud.PopisUdalosti).Append(' ');
-            ud._AllText = sbAllText.ToString();
+            sbAllText.Append(udalostRow.PopisUdalosti).Append(' ');
+            udalostRow._AllText = sbAllText.ToString();
 
-            udDT.AddUdalostiRow(ud);
+            udalostiTable.AddUdalostiRow(udalostRow);
 
-            var parametrs = udalost.SelectNodes("trp:ParametryUdalosti/trp:ParametrUdalosti", nsmgr);
-            foreach (XmlNode parametr in parametrs)
-                AddParametrUdalostiByXmlNode(parametr, nsmgr, ud.Poradi);
-            return ud;
+            var parametry = udalost.SelectNodes("trp:ParametryUdalosti/trp:ParametrUdalosti", nsmgr);
+            foreach (XmlNode parametr in parametry)
+                AddParametrUdalostiByXmlNode(parametr, nsmgr, udalostRow.Poradi);
+            return udalostRow;
         }
 
         private TransakcniLogSystemuDataSet.ParametryUdalostiRow AddParametrUdalostiByXmlNode(XmlNode parametr, XmlNamespaceManager nsmgr, int poradi)
         {
             StringBuilder sbAllText = new();
 
-            var udDT = this.transakcniLogSystemuDataSet.ParametryUdalosti;
-            var ud = udDT.NewParametryUdalostiRow();
+            var parametryTable = this.transakcniLogSystemuDataSet.ParametryUdalosti;
+            var parametrRow = parametryTable.NewParametryUdalostiRow();
 
             // This is the parent event's Poradi, not a value read from the parameter XML. It is
             // the key that ShowUdalostiParam filters on.
-            ud.Poradi = poradi;
+            parametrRow.Poradi = poradi;
 
-            ud.NazevParametru = GetValue(parametr, nsmgr, "trp:NazevParametru");
-            sbAllText.Append(ud.NazevParametru).Append(' ');
-            ud.HodnotaParametru = GetValue(parametr, nsmgr, "trp:HodnotaParametru");
-            sbAllText.Append(ud.HodnotaParametru).Append(' ');
-            ud._AllText = sbAllText.ToString();
+            parametrRow.NazevParametru = GetValue(parametr, nsmgr, "trp:NazevParametru");
+            sbAllText.Append(parametrRow.NazevParametru).Append(' ');
+            parametrRow.HodnotaParametru = GetValue(parametr, nsmgr, "trp:HodnotaParametru");
+            sbAllText.Append(parametrRow.HodnotaParametru).Append(' ');
+            parametrRow._AllText = sbAllText.ToString();
 
-            udDT.AddParametryUdalostiRow(ud);
-            return ud;
+            parametryTable.AddParametryUdalostiRow(parametrRow);
+            return parametrRow;
         }
 
         public void ShowUdalostiParam(int rowUdalostiIndex)
@@ -192,12 +192,12 @@ namespace LanroVel.NsEsss.WinApp.NS2024
             if (rowUdalostiIndex >= 0 && rowUdalostiIndex < dataGridViewUdalosti.Rows.Count)
             {
                 var row = dataGridViewUdalosti.Rows[rowUdalostiIndex];
-                var poradi = row.Cells["poradiDataGridViewTextBoxColumn"].Value;
+                var value = row.Cells["poradiDataGridViewTextBoxColumn"].Value;
                 // Anything but an int, such as DBNull, leaves the previous parameter filter in
                 // place.
-                if(poradi is int i)
+                if(value is int poradi)
                 {
-                    selectedPoradi = i;
+                    selectedPoradi = poradi;
                     bindingSourceParametryUdalosti.Filter = ParamsFilter(tbxFilterParams.Text);
                 }
             }

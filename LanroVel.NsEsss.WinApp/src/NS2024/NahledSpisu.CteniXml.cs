@@ -18,7 +18,7 @@ public partial class NahledSpisu : NahledControl {
         // keeps the detail view's index 0 on this record.
         table.Clear();
 
-        NahledUdajeDokumentuDataSet.SpisRow row = (NahledUdajeDokumentuDataSet.SpisRow)table.NewRow();
+        NahledUdajeDokumentuDataSet.SpisRow row = table.NewSpisRow();
         currentxmlNode = spis;
         currentRow = row;
         SetItem("IdentifikatorHodnotaID", "Identifikator/HodnotaID", false);
@@ -112,14 +112,14 @@ public partial class NahledSpisu : NahledControl {
     /// Each call appends its rows (MakePreview empties the table first), so the free and the fixed
     /// references stand together, each row marked with its typOdkazu.
     /// </summary>
-    public void ReadKrizoveOdkazy(XmlNode krizoveOdkazyVolne, XmlNamespaceManager ns, string typOdkazu) {
+    public void ReadKrizoveOdkazy(XmlNode krizoveOdkazy, XmlNamespaceManager ns, string typOdkazu) {
         NahledUdajeDokumentuDataSet.KrizovyOdkazDataTable table = nahledUdajeDokumentuDataSet.KrizovyOdkaz;
 
         // "*" matches every child element in any namespace, so every child becomes a row whatever
         // its name.
-        XmlNodeList krizovyOdkazNodeList = krizoveOdkazyVolne.SelectNodes("*", ns);
+        XmlNodeList krizovyOdkazNodeList = krizoveOdkazy.SelectNodes("*", ns);
         foreach (XmlNode krizovyOdkaz in krizovyOdkazNodeList) {
-            NahledUdajeDokumentuDataSet.KrizovyOdkazRow row = (NahledUdajeDokumentuDataSet.KrizovyOdkazRow)table.NewRow();
+            NahledUdajeDokumentuDataSet.KrizovyOdkazRow row = table.NewKrizovyOdkazRow();
             currentxmlNode = krizovyOdkaz;
             currentRow = row;
             // The child is the SpisId or DokumentId element itself; its name picks the columns.
@@ -141,7 +141,7 @@ public partial class NahledSpisu : NahledControl {
         // must be registered in ns, or the XPath query throws.
         XmlNodeList uzivatelskaPoznamkaNodeList = uzivatelskePoznamky.SelectNodes("doc:UzivatelskaPoznamka", ns);
         foreach (XmlNode uzivatelskaPoznamka in uzivatelskaPoznamkaNodeList) {
-            NahledUdajeDokumentuDataSet.PoznamkyRow row = (NahledUdajeDokumentuDataSet.PoznamkyRow)table.NewRow();
+            NahledUdajeDokumentuDataSet.PoznamkyRow row = table.NewPoznamkyRow();
             currentxmlNode = uzivatelskaPoznamka;
             currentRow = row;
             SetItem("Poznamka", "Poznamka", false);
@@ -192,10 +192,10 @@ public partial class NahledSpisu : NahledControl {
         newUdalostiRow._AllText = filter.ToString();
         udalostiDataTable.AddUdalostiRow(newUdalostiRow);
 
-        XmlNodeList vlozeneParametryUdalosti = udalost.SelectNodes("trp:ParametryUdalosti/trp:ParametrUdalosti", nsmgr)!;
+        XmlNodeList parametryUdalosti = udalost.SelectNodes("trp:ParametryUdalosti/trp:ParametrUdalosti", nsmgr)!;
         // Each parameter receives the event's Poradi, which later serves as the filter key in
         // ShowUdalostiParam.
-        foreach (XmlNode parametrUdalostiVloz in vlozeneParametryUdalosti) AddParametrUdalostiByXmlNode(parametrUdalostiVloz, nsmgr, newUdalostiRow.Poradi);
+        foreach (XmlNode parametr in parametryUdalosti) AddParametrUdalostiByXmlNode(parametr, nsmgr, newUdalostiRow.Poradi);
 
         return newUdalostiRow;
     }
@@ -227,8 +227,7 @@ public partial class NahledSpisu : NahledControl {
             // The filter changes only when the cell holds an int. Any other value leaves the
             // previous event's parameters showing. For Poradi 3 the filter is "poradi=3", with
             // the typed parameter text.
-            if (cellValue is int) {
-                int poradi = (int)cellValue;
+            if (cellValue is int poradi) {
                 selectedPoradi = poradi;
                 bindingSourceParametryUdalosti.Filter = ParamsFilter(tbxFilterParams.Text);
             }
@@ -245,67 +244,67 @@ public partial class NahledSpisu : NahledControl {
         CopyColumnDefinition(dataGridViewDokumenty, dataGridViewDokumentyVlozene, "");
         CopyColumnDefinition(dataGridViewVlozene, dataGridViewDokumentyVlozene, "");
 
-        NahledUdajeDokumentuDataSet.DokumentVlozenyDataTable dokumentVlozenyRows = nahledUdajeDokumentuDataSet.DokumentVlozeny;
-        NahledUdajeDokumentuDataSet.DokumentDataTable dokumentRows = nahledUdajeDokumentuDataSet.Dokument;
+        NahledUdajeDokumentuDataSet.DokumentVlozenyDataTable dokumentVlozenyTable = nahledUdajeDokumentuDataSet.DokumentVlozeny;
+        NahledUdajeDokumentuDataSet.DokumentDataTable dokumentTable = nahledUdajeDokumentuDataSet.Dokument;
 
-        dokumentVlozenyRows.Clear();
-        dokumentRows.Clear();
+        dokumentVlozenyTable.Clear();
+        dokumentTable.Clear();
 
         XmlNodeList dokumentVlozenyNodeList = dokumentyVlozene.SelectNodes("doc:DokumentUplnyVlozeny", ns);
         foreach (XmlNode documentVlozeny in dokumentVlozenyNodeList) {
             // Each full document adds one row here and one row to the Dokument table. Both tables
             // were cleared above, so row i of each belongs to the same document.
-            NahledUdajeDokumentuDataSet.DokumentVlozenyRow row = (NahledUdajeDokumentuDataSet.DokumentVlozenyRow)dokumentVlozenyRows.NewRow();
+            NahledUdajeDokumentuDataSet.DokumentVlozenyRow row = dokumentVlozenyTable.NewDokumentVlozenyRow();
             currentxmlNode = documentVlozeny;
             currentRow = row;
             SetItem("PoradiVeSpisu", false);
             SetItem("StavZarazeniDoSpisu", false);
             SetItem("DatumCasVlozeniDoSpisu", false);
             SetItem("DatumCasVyjmutiZeSpisu", false);
-            dokumentVlozenyRows.AddDokumentVlozenyRow(row);
+            dokumentVlozenyTable.AddDokumentVlozenyRow(row);
 
-            NahledUdajeDokumentuDataSet.DokumentRow docRow = (NahledUdajeDokumentuDataSet.DokumentRow)dokumentRows.NewRow();
+            NahledUdajeDokumentuDataSet.DokumentRow docRow = dokumentTable.NewDokumentRow();
             // The profile is a child of the filed document. Its fields are read relative to it,
             // not to the filed-document node.
             XmlNode? profilDokumentu = documentVlozeny.SelectSingleNode("doc:ProfilDokumentu", ns);
             currentxmlNode = profilDokumentu;
             currentRow = docRow;
             ReadDokumentProfil(docRow);
-            dokumentRows.AddDokumentRow(docRow);
+            dokumentTable.AddDokumentRow(docRow);
         }
-        CopyRowsData(dokumentVlozenyRows, dataGridViewDokumentyVlozene, "", -1);
-        MergeRowsData(dokumentRows, dataGridViewDokumentyVlozene, "", -1);
+        CopyRowsData(dokumentVlozenyTable, dataGridViewDokumentyVlozene, "", -1);
+        MergeRowsData(dokumentTable, dataGridViewDokumentyVlozene, "", -1);
 
-        NahledUdajeDokumentuDataSet.DokumentIdDataTable dokumentIdRows = nahledUdajeDokumentuDataSet.DokumentId;
-        dokumentIdRows.Clear();
-        dokumentVlozenyRows.Clear();
+        NahledUdajeDokumentuDataSet.DokumentIdDataTable dokumentIdTable = nahledUdajeDokumentuDataSet.DokumentId;
+        dokumentIdTable.Clear();
+        dokumentVlozenyTable.Clear();
 
         // Documents filed by identifier carry no profile, so only their DokumentId identifier is
         // read.
         XmlNodeList dokumentIdVlozenyNodeList = dokumentyVlozene.SelectNodes("doc:DokumentIdVlozeny", ns);
         foreach (XmlNode documentVlozeny in dokumentIdVlozenyNodeList) {
             // The filing table now holds only these rows, appended below after the full documents.
-            NahledUdajeDokumentuDataSet.DokumentVlozenyRow row = (NahledUdajeDokumentuDataSet.DokumentVlozenyRow)dokumentVlozenyRows.NewRow();
+            NahledUdajeDokumentuDataSet.DokumentVlozenyRow row = dokumentVlozenyTable.NewDokumentVlozenyRow();
             currentxmlNode = documentVlozeny;
             currentRow = row;
             SetItem("PoradiVeSpisu", false);
             SetItem("StavZarazeniDoSpisu", false);
             SetItem("DatumCasVlozeniDoSpisu", false);
             SetItem("DatumCasVyjmutiZeSpisu", false);
-            dokumentVlozenyRows.AddDokumentVlozenyRow(row);
+            dokumentVlozenyTable.AddDokumentVlozenyRow(row);
 
-            NahledUdajeDokumentuDataSet.DokumentIdRow docIdRow = (NahledUdajeDokumentuDataSet.DokumentIdRow)dokumentIdRows.NewRow();
+            NahledUdajeDokumentuDataSet.DokumentIdRow docIdRow = dokumentIdTable.NewDokumentIdRow();
             // The identifier paths are relative to the same filed-document node used for the
             // filing data just above.
             currentxmlNode = documentVlozeny;
             currentRow = docIdRow;
             SetItem("IdentifikatorZdrojID", "DokumentId/Identifikator/ZdrojID", false);
             SetItem("IdentifikatorHodnotaID", "DokumentId/Identifikator/HodnotaID", false);
-            dokumentIdRows.AddDokumentIdRow(docIdRow);
+            dokumentIdTable.AddDokumentIdRow(docIdRow);
         }
-        int dokMaxIndex = dokumentRows.Rows.Count - 1;
-        CopyRowsData(dokumentVlozenyRows, dataGridViewDokumentyVlozene, "", dokMaxIndex);
-        MergeRowsData(dokumentIdRows, dataGridViewDokumentyVlozene, "", dokMaxIndex);
+        int dokMaxIndex = dokumentTable.Rows.Count - 1;
+        CopyRowsData(dokumentVlozenyTable, dataGridViewDokumentyVlozene, "", dokMaxIndex);
+        MergeRowsData(dokumentIdTable, dataGridViewDokumentyVlozene, "", dokMaxIndex);
     }
 
     private void dataGridViewDokumentyVlozene_RowEnter(object sender, System.Windows.Forms.DataGridViewCellEventArgs e) {

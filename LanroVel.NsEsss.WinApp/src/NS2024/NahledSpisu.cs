@@ -41,15 +41,15 @@ namespace LanroVel.NsEsss.WinApp.NS2024
                 // including the early return and any exception.
                 System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
-                XmlDocument doc1 = new XmlDocument();
+                XmlDocument doc = new XmlDocument();
                 // Malformed XML makes LoadXml throw an XmlException. It is not caught here, so it
                 // reaches the caller, but only after the cursor has been reset.
-                doc1.LoadXml(xmlText);
+                doc.LoadXml(xmlText);
 
                 // The manager is stored in the field rather than a local because the same instance
                 // is passed to every reader below. All prefixed XPath queries in this method
                 // resolve against it.
-                nsmgr = new XmlNamespaceManager(doc1.NameTable);
+                nsmgr = new XmlNamespaceManager(doc.NameTable);
 
                 // Elements in the export are namespace-qualified, so an XPath without a prefix
                 // would match nothing. "doc" maps to the API namespace used by every query in this
@@ -62,7 +62,7 @@ namespace LanroVel.NsEsss.WinApp.NS2024
                 // The path is relative to the document node, so the root element must be Export
                 // and it must contain a Spis child, both in the "doc" namespace. If the first Spis
                 // is missing, nothing else is read.
-                XmlNode xnExportSpisu = doc1.SelectSingleNode(@"doc:Export/doc:Spis", nsmgr);
+                XmlNode xnExportSpisu = doc.SelectSingleNode(@"doc:Export/doc:Spis", nsmgr);
                 // On this return the events table has already been cleared and no tab is refilled
                 // by this method.
                 if (xnExportSpisu == null) //nebylo co zobrazit
