@@ -12,10 +12,10 @@ namespace LanroVel.NsEsss.Data {
             if (!typeof(T).IsEnum) {
                 throw new Exception("Type given T must be an Enum");
             }
-            var description = (value.GetType().GetField(value.ToString()).GetCustomAttributes(typeof(DescriptionAttribute), false) as DescriptionAttribute[]);
+            var descriptionAttributes = (value.GetType().GetField(value.ToString()).GetCustomAttributes(typeof(DescriptionAttribute), false) as DescriptionAttribute[]);
 
-            if (description != null && description.Any()) {
-                return description.First().Description;
+            if (descriptionAttributes != null && descriptionAttributes.Any()) {
+                return descriptionAttributes.First().Description;
             }
             return value.ToString();
         }
@@ -29,10 +29,10 @@ namespace LanroVel.NsEsss.Data {
             if (!typeof(T).IsEnum) {
                 throw new Exception("Type given T must be an Enum");
             }
-            var description = (value.GetType().GetField(value.ToString()).GetCustomAttributes(typeof(DefaultValueAttribute), false) as DefaultValueAttribute[]);
+            var defaultValueAttributes = (value.GetType().GetField(value.ToString()).GetCustomAttributes(typeof(DefaultValueAttribute), false) as DefaultValueAttribute[]);
 
-            if (description != null && description.Any()) {
-                return description.First().Value.ToString();
+            if (defaultValueAttributes != null && defaultValueAttributes.Any()) {
+                return defaultValueAttributes.First().Value.ToString();
             }
             return value.ToString();
         }
@@ -45,10 +45,10 @@ namespace LanroVel.NsEsss.Data {
             if (!typeof(T).IsEnum) {
                 throw new Exception("Type given T must be an Enum");
             }
-            var description = (value.GetType().GetField(value.ToString()).GetCustomAttributes(typeof(LabelAttribute), false) as LabelAttribute[]);
+            var labelAttributes = (value.GetType().GetField(value.ToString()).GetCustomAttributes(typeof(LabelAttribute), false) as LabelAttribute[]);
 
-            if (description != null && description.Any()) {
-                return description.First().Label.ToString();
+            if (labelAttributes != null && labelAttributes.Any()) {
+                return labelAttributes.First().Label.ToString();
             }
             return value.ToString();
         }

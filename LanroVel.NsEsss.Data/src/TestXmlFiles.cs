@@ -23,9 +23,8 @@ namespace LanroVel.NsEsss.Data {
         /// resource is embedded.
         /// </summary>
         public static Stream GetFileStream(string directory, string fileName) {
-            var stream = Assembly.GetExecutingAssembly()
+            return Assembly.GetExecutingAssembly()
                  .GetManifestResourceStream($"{thisNameSpace}.Xml2024.{directory}.{fileName}");
-            return stream;
         }
 
         /// <summary>Vrací stream jako Base64 encoded string, ale neumí vracet velké streamy</summary>
@@ -49,8 +48,7 @@ namespace LanroVel.NsEsss.Data {
         /// </summary>
         public static TextReader GetFileTextReader(string directory, string fileName) {
             var fileStream = GetFileStream(directory, fileName);
-            var streamReader = new StreamReader(fileStream);
-            return streamReader;
+            return new StreamReader(fileStream);
         }
 
         /// <summary>
@@ -69,25 +67,23 @@ namespace LanroVel.NsEsss.Data {
                     tw.WriteLine(line); // do memory streamu přidáme novou zmenyenou radku
                 }
             }
-            var sr = new StreamReader(new MemoryStream(ms.ToArray())); // vytvoříme reader z memory streamu
-            return sr;
+            return new StreamReader(new MemoryStream(ms.ToArray())); // vytvoříme reader z memory streamu
         }
 
         /// <summary>
         /// Same as GetFileTextWithReplace, but it reads from the given string.
         /// </summary>
-        public static TextReader GetTextWithReplace(string srcTest, Dictionary<string, string> parametry) {
+        public static TextReader GetTextWithReplace(string srcText, Dictionary<string, string> parametry) {
             string line;
             MemoryStream ms = new MemoryStream();
             using (TextWriter tw = new StreamWriter(ms)) {
-                var txtReader = new StringReader(srcTest);
+                var txtReader = new StringReader(srcText);
                 while ((line = txtReader.ReadLine()) != null) {
                     line = TextReplaceSubstParam(line, parametry);
                     tw.WriteLine(line); // do memory streamu přidáme novou zmenyenou radku
                 }
             }
-            var sr = new StreamReader(new MemoryStream(ms.ToArray())); // vytvoříme reader z memory streamu
-            return sr;
+            return new StreamReader(new MemoryStream(ms.ToArray())); // vytvoříme reader z memory streamu
         }
 
         /// <summary>Nahrazuje jako substituční proměnné param klíču, které se zadá mezi znaky %</summary>

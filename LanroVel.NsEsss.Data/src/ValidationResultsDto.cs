@@ -48,9 +48,9 @@ namespace LanroVel.NsEsss.Data {
                     }
                 } else {
                     if (item.ValidationResultType == ValidationResultTypeEnum.Warning) {
-                        sb.AppendLine($"Řádek: {item.LineNumber.ToString() ?? ""}, Znak: {item.LinePosition.ToString()} Varování: {item.ValidationResultText}");
+                        sb.AppendLine($"Řádek: {item.LineNumber.ToString()}, Znak: {item.LinePosition.ToString()} Varování: {item.ValidationResultText}");
                     } else {
-                        sb.AppendLine($"Řádek: {item.LineNumber.ToString() ?? ""}, Znak: {item.LinePosition.ToString()} Chyba: {item.ValidationResultText}");
+                        sb.AppendLine($"Řádek: {item.LineNumber.ToString()}, Znak: {item.LinePosition.ToString()} Chyba: {item.ValidationResultText}");
                     }
                 }
             }

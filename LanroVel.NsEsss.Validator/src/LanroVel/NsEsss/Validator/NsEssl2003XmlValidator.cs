@@ -38,10 +38,10 @@ namespace LanroVel.NsEsss.Validator
             {
                 if (_settings == null)
                 {
-                    Assembly thisExe;
-                    thisExe = System.Reflection.Assembly.GetExecutingAssembly();
-                    string str = "";
-                    System.IO.Stream file = null;
+                    Assembly assembly;
+                    assembly = System.Reflection.Assembly.GetExecutingAssembly();
+                    string resourceName = "";
+                    System.IO.Stream stream = null;
                     XmlSchema schema = null;
                     XmlReaderSettings settings = new XmlReaderSettings();
                     settings.ValidationType = ValidationType.Schema;
@@ -52,56 +52,56 @@ namespace LanroVel.NsEsss.Validator
                     if (_show_warning)
                         settings.ValidationFlags |= XmlSchemaValidationFlags.ReportValidationWarnings;
 
-                    XmlResourceResolver res = new XmlResourceResolver();
-                    settings.Schemas.XmlResolver = res;
-                    settings.XmlResolver = res;
+                    XmlResourceResolver resolver = new XmlResourceResolver();
+                    settings.Schemas.XmlResolver = resolver;
+                    settings.XmlResolver = resolver;
 
                     // W3C XML schema
-                    str = thisNameSpace + ".W3C.XMLSchema.xsd";
-                    file = thisExe.GetManifestResourceStream(str);
-                    schema = XmlSchema.Read(file, null);
+                    resourceName = thisNameSpace + ".W3C.XMLSchema.xsd";
+                    stream = assembly.GetManifestResourceStream(resourceName);
+                    schema = XmlSchema.Read(stream, null);
                     settings.Schemas.Add(schema);
 
                     // W3C Envelope schema
-                    str = thisNameSpace + ".Soap.envelope.xsd";
-                    file = thisExe.GetManifestResourceStream(str);
-                    schema = XmlSchema.Read(file, null);
+                    resourceName = thisNameSpace + ".Soap.envelope.xsd";
+                    stream = assembly.GetManifestResourceStream(resourceName);
+                    schema = XmlSchema.Read(stream, null);
                     settings.Schemas.Add(schema);
 
-                    // W3C Signatue schema
-                    str = thisNameSpace + ".Soap.xmldsig.xsd";
-                    file = thisExe.GetManifestResourceStream(str);
-                    schema = XmlSchema.Read(file, null);
+                    // W3C Signature schema
+                    resourceName = thisNameSpace + ".Soap.xmldsig.xsd";
+                    stream = assembly.GetManifestResourceStream(resourceName);
+                    schema = XmlSchema.Read(stream, null);
                     settings.Schemas.Add(schema);
 
                     //nsess schema asyn WS
-                    str = thisNameSpace + ".NsEssl2024.ermsIFAsyn.xsd";
-                    file = thisExe.GetManifestResourceStream(str);
-                    schema = XmlSchema.Read(file, null);
+                    resourceName = thisNameSpace + ".NsEssl2024.ermsIFAsyn.xsd";
+                    stream = assembly.GetManifestResourceStream(resourceName);
+                    schema = XmlSchema.Read(stream, null);
                     settings.Schemas.Add(schema);
 
                     //nsess schema syn WS
-                    str = thisNameSpace + ".NsEssl2024.ermsIFSyn.xsd";
-                    file = thisExe.GetManifestResourceStream(str);
-                    schema = XmlSchema.Read(file, null);
+                    resourceName = thisNameSpace + ".NsEssl2024.ermsIFSyn.xsd";
+                    stream = assembly.GetManifestResourceStream(resourceName);
+                    schema = XmlSchema.Read(stream, null);
                     settings.Schemas.Add(schema);
 
                     // nsess schema přenosového formátu
-                    str = thisNameSpace + ".NsEssl2024.ermsExportPrenos.xsd";
-                    file = thisExe.GetManifestResourceStream(str);
-                    schema = XmlSchema.Read(file, null);
+                    resourceName = thisNameSpace + ".NsEssl2024.ermsExportPrenos.xsd";
+                    stream = assembly.GetManifestResourceStream(resourceName);
+                    schema = XmlSchema.Read(stream, null);
                     settings.Schemas.Add(schema);
 
                     // nsess schema plan
-                    str = thisNameSpace + ".NsEssl2024.nsesss-plan.xsd";
-                    file = thisExe.GetManifestResourceStream(str);
-                    schema = XmlSchema.Read(file, null);
+                    resourceName = thisNameSpace + ".NsEssl2024.nsesss-plan.xsd";
+                    stream = assembly.GetManifestResourceStream(resourceName);
+                    schema = XmlSchema.Read(stream, null);
                     settings.Schemas.Add(schema);
 
                     // nsess schema document
-                    str = thisNameSpace + ".NsEssl2024.nsesss-document.xsd";
-                    file = thisExe.GetManifestResourceStream(str);
-                    schema = XmlSchema.Read(file, null);
+                    resourceName = thisNameSpace + ".NsEssl2024.nsesss-document.xsd";
+                    stream = assembly.GetManifestResourceStream(resourceName);
+                    schema = XmlSchema.Read(stream, null);
                     settings.Schemas.Add(schema);
 
                     // All schemas must be added before Compile, so a new bundled schema has to be
@@ -132,12 +132,12 @@ namespace LanroVel.NsEsss.Validator
         {
             // A fresh instance runs the checks, so this call never touches the result list or
             // cached schema settings of the instance it was called on.
-            NsEssl2003XmlValidator controller = new NsEssl2003XmlValidator();
+            NsEssl2003XmlValidator validator = new NsEssl2003XmlValidator();
             ValidationResultsDto validationResult;
 
             //kontrola, zda nemá XML nepovolene znaky
             Logger.Trace("Start - kontrola na ilegální znaky v XML");
-            validationResult = controller.CheckXmlXmlChars(xmlText);
+            validationResult = validator.CheckXmlXmlChars(xmlText);
             if (!validationResult.IsValid)
             {
                 Logger.Trace("End - kontrola na ilegální znaky v XML s chybou: {0}", validationResult.ErrorText);
@@ -147,7 +147,7 @@ namespace LanroVel.NsEsss.Validator
 
             //kontrola, zda  je vůbec XML
             Logger.Trace("Start - kontrola, zda je to vůbec XML");
-            validationResult = controller.CheckXmlFileFormatFromString(xmlText);
+            validationResult = validator.CheckXmlFileFormatFromString(xmlText);
             if (!validationResult.IsValid)
             {
                 Logger.Trace("End - kontrola, zda je to vůbec XML: {0}", validationResult.ErrorText);
@@ -162,7 +162,7 @@ namespace LanroVel.NsEsss.Validator
             Logger.Trace("Start - kontrola, zda XML splňuje schéma");
             // On success the later checks and the returned text use the reformatted XML from this
             // step, not the caller's original text.
-            validationResult = controller.ValidateXml(xmlText, true);
+            validationResult = validator.ValidateXml(xmlText, true);
             if (!validationResult.IsValid)
             {
                 Logger.Trace("Start - kontrola, zda XML splňuje schéma s chybou: {0}", validationResult.ErrorText);
@@ -180,7 +180,7 @@ namespace LanroVel.NsEsss.Validator
             if (requiredTagName != null)
             {
                 Logger.Trace("Start - kontrola XML na požadovaný root element");
-                validationResult = controller.CheckXmlRootElement(xmlText, requiredTagName, requiredTagNameSpace);
+                validationResult = validator.CheckXmlRootElement(xmlText, requiredTagName, requiredTagNameSpace);
                 if (!validationResult.IsValid)
                 {
                     Logger.Trace("Start - kontrola XML na požadovaný root element s chybou: {0}", validationResult.ErrorText);
@@ -197,7 +197,7 @@ namespace LanroVel.NsEsss.Validator
                 Logger.Trace("Start - kontrola XML na požadovaný sub-root element");
                 // The first child element is checked against the same namespace that was given for
                 // the root element.
-                validationResult = controller.CheckFirstSubXmlRootElement(xmlText, requiredSubTagName, requiredTagNameSpace);
+                validationResult = validator.CheckFirstSubXmlRootElement(xmlText, requiredSubTagName, requiredTagNameSpace);
                 if (!validationResult.IsValid)
                 {
                     Logger.Trace("Start - kontrola XML na požadovaný sub-root element s chybou: {0}", validationResult.ErrorText);
@@ -220,28 +220,28 @@ namespace LanroVel.NsEsss.Validator
         private string GetInternalDTDSubset()
         {
             StringBuilder dtdSubset = new StringBuilder();
-            Assembly thisExe;
-            thisExe = System.Reflection.Assembly.GetExecutingAssembly();
+            Assembly assembly;
+            assembly = System.Reflection.Assembly.GetExecutingAssembly();
 
             //Regular DTD
-            string file = thisNameSpace + ".W3C.datatypes.dtd";
-            Stream stream = thisExe.GetManifestResourceStream(file);
-            StreamReader sr1 = new StreamReader(stream);
+            string resourceName = thisNameSpace + ".W3C.datatypes.dtd";
+            Stream stream = assembly.GetManifestResourceStream(resourceName);
+            StreamReader reader = new StreamReader(stream);
             // The first line of each DTD resource is not copied into the subset.
-            sr1.ReadLine();//skip first line
-            string line1;
-            while ((line1 = sr1.ReadLine()) != null)
-                dtdSubset.AppendLine(line1);
-            sr1.Close();
+            reader.ReadLine();//skip first line
+            string line;
+            while ((line = reader.ReadLine()) != null)
+                dtdSubset.AppendLine(line);
+            reader.Close();
 
             //W3C Schema DTD
-            file = thisNameSpace + ".W3C.XMLSchema.dtd";
-            stream = thisExe.GetManifestResourceStream(file);
-            sr1 = new StreamReader(stream);
-            sr1.ReadLine();//skip first line
-            while ((line1 = sr1.ReadLine()) != null)
-                dtdSubset.AppendLine(line1);
-            sr1.Close();
+            resourceName = thisNameSpace + ".W3C.XMLSchema.dtd";
+            stream = assembly.GetManifestResourceStream(resourceName);
+            reader = new StreamReader(stream);
+            reader.ReadLine();//skip first line
+            while ((line = reader.ReadLine()) != null)
+                dtdSubset.AppendLine(line);
+            reader.Close();
 
             return dtdSubset.ToString();
         }
@@ -255,10 +255,9 @@ namespace LanroVel.NsEsss.Validator
         {
             StringBuilder sb = new StringBuilder();
 
-            System.Text.Encoding utf8_encoding = Encoding.UTF8;
             var settings = new XmlWriterSettings();
             settings.OmitXmlDeclaration = true;
-            settings.Encoding = utf8_encoding;
+            settings.Encoding = Encoding.UTF8;
             settings.Indent = true;
             settings.NewLineOnAttributes = newLineOnAttributes;
             settings.IndentChars = "  ";
@@ -299,9 +298,9 @@ namespace LanroVel.NsEsss.Validator
             // schema errors point into the reformatted text that is returned as ValidatedXmlText.
             // If formatting fails, its error goes into the same result list and the original text
             // is validated instead.
-            string FormatedXmlTextForValidation = XmlToFormattedText(xmlDocument, newLineOnAttributes, ref validationResults);
-            if (string.IsNullOrWhiteSpace(FormatedXmlTextForValidation))
-                FormatedXmlTextForValidation = xmlTextForValidation;
+            string formattedXmlText = XmlToFormattedText(xmlDocument, newLineOnAttributes, ref validationResults);
+            if (string.IsNullOrWhiteSpace(formattedXmlText))
+                formattedXmlText = xmlTextForValidation;
 
             string dtds = GetInternalDTDSubset();
             NameTable nt = new NameTable();
@@ -311,9 +310,9 @@ namespace LanroVel.NsEsss.Validator
             // manager.
             XmlParserContext ctx = new XmlParserContext(nt, new XmlNamespaceManager(nt), "Module", null, null, dtds, "", "", System.Xml.XmlSpace.None);
 
-            List<string> ss = new List<string>();
+            List<string> namespaces = new List<string>();
 
-            using (TextReader tr = new StringReader(FormatedXmlTextForValidation))
+            using (TextReader tr = new StringReader(formattedXmlText))
             {
                 using (XmlReader reader = XmlReader.Create(tr, NsEsslXmlReaderSettings, ctx))
                 {
@@ -327,8 +326,8 @@ namespace LanroVel.NsEsss.Validator
                                 // ValidationCallBack can report it for errors raised on
                                 // attributes.
                                 _lastNameSpace = reader.NamespaceURI;
-                                if (!ss.Contains(reader.NamespaceURI))
-                                    ss.Add(reader.NamespaceURI);
+                                if (!namespaces.Contains(reader.NamespaceURI))
+                                    namespaces.Add(reader.NamespaceURI);
                             }
                         }
 
@@ -345,8 +344,7 @@ namespace LanroVel.NsEsss.Validator
                     }
                 }
             }
-            var result = new ValidationResultsDto(validationResults.ToArray(), FormatedXmlTextForValidation);
-            return result;
+            return new ValidationResultsDto(validationResults.ToArray(), formattedXmlText);
         }
 
         private void ValidationCallBack(object sender, ValidationEventArgs args)
@@ -472,28 +470,26 @@ namespace LanroVel.NsEsss.Validator
                 validationResults.Add(new ValidationResultDto(1, 1, msg, ValidationResultTypeEnum.Warning));
             }
 
-            ValidationResultsDto result = new ValidationResultsDto(validationResults.ToArray(), a_xml_text);
-            return result;
+            return new ValidationResultsDto(validationResults.ToArray(), a_xml_text);
         }
 
         public ValidationResultsDto CheckFirstSubXmlRootElement(string a_xml_text, string a_tagName, string a_tagNameSpace)
         {
             validationResults.Clear();
 
-            (string rootTagName, string rootTagNameSpace) = ReadFirstSubRootElementFromString(a_xml_text);
-            if (rootTagName != a_tagName)
+            (string subTagName, string subTagNameSpace) = ReadFirstSubRootElementFromString(a_xml_text);
+            if (subTagName != a_tagName)
             {
-                string msg = string.Format("Chybný prví element XML root elementu. Byl očekáván {0} ale byl nalezen {1}", a_tagName, rootTagName);
+                string msg = string.Format("Chybný prví element XML root elementu. Byl očekáván {0} ale byl nalezen {1}", a_tagName, subTagName);
                 validationResults.Add(new ValidationResultDto(1, 1, msg, ValidationResultTypeEnum.Warning));
             }
-            else if (rootTagNameSpace != a_tagNameSpace)
+            else if (subTagNameSpace != a_tagNameSpace)
             {
-                string msg = string.Format("Chybný nameSpace prvího  XML elementu root elementu. Byl očekáván {0} ale byl nalezen {1}", a_tagNameSpace, rootTagNameSpace);
+                string msg = string.Format("Chybný nameSpace prvího  XML elementu root elementu. Byl očekáván {0} ale byl nalezen {1}", a_tagNameSpace, subTagNameSpace);
                 validationResults.Add(new ValidationResultDto(1, 1, msg, ValidationResultTypeEnum.Warning));
             }
 
-            ValidationResultsDto result = new ValidationResultsDto(validationResults.ToArray(), a_xml_text);
-            return result;
+            return new ValidationResultsDto(validationResults.ToArray(), a_xml_text);
         }
 
         #endregion
@@ -529,8 +525,7 @@ namespace LanroVel.NsEsss.Validator
             {
                 validationResults.Add(new ValidationResultDto(e.LineNumber, e.LinePosition, e.Message, ValidationResultTypeEnum.Error));
             }
-            ValidationResultsDto result = new ValidationResultsDto(validationResults.ToArray(), a_xml_text);
-            return result;
+            return new ValidationResultsDto(validationResults.ToArray(), a_xml_text);
 
         }
 

@@ -123,8 +123,8 @@ namespace LanroVel.NsEsss.Validator
       //načtu schemaLocations
       XmlDocument document = new XmlDocument();
       try { document.LoadXml(xmlText); } catch (XmlException) { return; } //není XML: odpoví CheckXmlFileFormatFromString
-      string schemaLocationId = "http://www.w3.org/2001/XMLSchema-instance";
-      var document_schemaLocation = document.DocumentElement?.GetAttribute("schemaLocation", schemaLocationId);
+      string xsiNamespace = "http://www.w3.org/2001/XMLSchema-instance";
+      var document_schemaLocation = document.DocumentElement?.GetAttribute("schemaLocation", xsiNamespace);
       string[] tokens = document_schemaLocation.Split(new[] {' ', '\t', '\r', '\n'}, System.StringSplitOptions.RemoveEmptyEntries);
       for (int i = 0; i < tokens.Length - 1; i += 2)
       {
@@ -214,16 +214,16 @@ namespace LanroVel.NsEsss.Validator
       if (requiredSubTagName != null)
       {
         Logger.Trace("Start - kontrola XML na požadovaný sub-root element");
-        var rootElementvalidationResult = nsEssl2024XmlValidator.CheckFirstSubXmlRootElement(xmlText, requiredSubTagName, requiredTagNameSpace);
-        if (!rootElementvalidationResult.IsValid)
+        var subRootElementValidationResult = nsEssl2024XmlValidator.CheckFirstSubXmlRootElement(xmlText, requiredSubTagName, requiredTagNameSpace);
+        if (!subRootElementValidationResult.IsValid)
         {
           //... přesněji není speněna
-          Logger.Trace("Start - kontrola XML na požadovaný sub-root element s chybou: {0}", rootElementvalidationResult.ErrorText);
-          rootElementvalidationResult.ValidatedXmlText = xmlText;
-          return rootElementvalidationResult;
+          Logger.Trace("Start - kontrola XML na požadovaný sub-root element s chybou: {0}", subRootElementValidationResult.ErrorText);
+          subRootElementValidationResult.ValidatedXmlText = xmlText;
+          return subRootElementValidationResult;
         }
 
-        xmlText = rootElementvalidationResult.ValidatedXmlText;
+        xmlText = subRootElementValidationResult.ValidatedXmlText;
         Logger.Trace("Start - kontrola XML na požadovaný root element - OK");
       }
 
@@ -284,7 +284,7 @@ namespace LanroVel.NsEsss.Validator
       }
 
       string dtdSubset = this.GetInternalDTDSubset();
-      //Document Type Definion a type=atribut řídí prozařazení do skupin elementů - tag a text.  
+      //Document Type Definition a type=atribut řídí prozařazení do skupin elementů - tag a text.  
       //Tedy žel výsledek parsování není ve dvou skupinách elementů zpracovává se obousměrně 
       //XmlElements může ovnlivnit jen element nikoliv jejih obsah kde mohou obé předcházet
     var nameTable = new NameTable();
@@ -364,8 +364,8 @@ namespace LanroVel.NsEsss.Validator
     /// <param name="a_file_name"></param>
     public (string, string) ReadRootElementFromFile(string a_file_name)
     {
-      using (System.IO.FileStream vfsRead = new System.IO.FileStream(a_file_name, System.IO.FileMode.Open, System.IO.FileAccess.Read))
-      using (System.IO.TextReader tr = new System.IO.StreamReader(vfsRead, true))
+      using (System.IO.FileStream fileStream = new System.IO.FileStream(a_file_name, System.IO.FileMode.Open, System.IO.FileAccess.Read))
+      using (System.IO.TextReader tr = new System.IO.StreamReader(fileStream, true))
       {
         return ReadRootElement(tr);
       }
@@ -379,8 +379,8 @@ namespace LanroVel.NsEsss.Validator
     /// <param name="a_file_name"></param>
     public (string, string) ReadFirstSubRootElementFromFile(string a_file_name)
     {
-      using (System.IO.FileStream vfsRead = new System.IO.FileStream(a_file_name, System.IO.FileMode.Open, System.IO.FileAccess.Read))
-      using (System.IO.TextReader tr = new System.IO.StreamReader(vfsRead, true))
+      using (System.IO.FileStream fileStream = new System.IO.FileStream(a_file_name, System.IO.FileMode.Open, System.IO.FileAccess.Read))
+      using (System.IO.TextReader tr = new System.IO.StreamReader(fileStream, true))
       {
         return ReadFirstSubRootElement(tr);
       }
@@ -448,7 +448,7 @@ namespace LanroVel.NsEsss.Validator
     {
       string localName = "";
       string namespaceuri = "";
-      bool root = false;
+      bool rootRead = false;
 
       //načtení elementu z řetezce
       using (XmlReader reader = XmlReader.Create(a_file_content))
@@ -458,7 +458,7 @@ namespace LanroVel.NsEsss.Validator
         {
           if (reader.NodeType == XmlNodeType.Element)
           {
-            if(root)
+            if(rootRead)
             {
               localName = reader.LocalName;
               namespaceuri = reader.NamespaceURI;
@@ -466,7 +466,7 @@ namespace LanroVel.NsEsss.Validator
             }
             else
             {
-              root = true;
+              rootRead = true;
             }
           }
         }
@@ -530,8 +530,8 @@ namespace LanroVel.NsEsss.Validator
     /// <param name="a_file_name"></param>
     public ValidationResultsDto CheckXmlFileFormatFromFile(string a_file_name)
     {
-      using (System.IO.FileStream vfsRead = new System.IO.FileStream(a_file_name, System.IO.FileMode.Open))
-      using (System.IO.TextReader tr = new System.IO.StreamReader(vfsRead, true))
+      using (System.IO.FileStream fileStream = new System.IO.FileStream(a_file_name, System.IO.FileMode.Open))
+      using (System.IO.TextReader tr = new System.IO.StreamReader(fileStream, true))
       {
         return CheckXmlFileFormat(tr);
       }
@@ -577,9 +577,9 @@ namespace LanroVel.NsEsss.Validator
     {
       validationResults.Clear();
 
-      XmlReaderSettings _settings = new XmlReaderSettings();
-      _settings.ValidationType = ValidationType.Schema;
-      _settings.ValidationEventHandler += new ValidationEventHandler(this.ValidationCallBack);
+      XmlReaderSettings settings = new XmlReaderSettings();
+      settings.ValidationType = ValidationType.Schema;
+      settings.ValidationEventHandler += new ValidationEventHandler(this.ValidationCallBack);
 
       try
       {

@@ -18,12 +18,11 @@ namespace LanroVel.NsEsss.Validator
     /// <param name="validationError"></param>
     public static string XmlToFormattedText(XmlDocument xmlDocument, bool newLineOnAttributes, ref List<LanroVel.NsEsss.Data.ValidationResultDto> validationError)
     {
-      StringBuilder xmlTextForValidation = new StringBuilder();
-      var encodingUTF8 = System.Text.Encoding.UTF8;
+      StringBuilder formattedXml = new StringBuilder();
 
       XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
       xmlWriterSettings.OmitXmlDeclaration = true;
-      xmlWriterSettings.Encoding = encodingUTF8;
+      xmlWriterSettings.Encoding = System.Text.Encoding.UTF8;
       //nastavení formátování, aby bylo možné použít rozšířené znaky namespaces na jednom řádku
       xmlWriterSettings.Indent = true;
       xmlWriterSettings.NewLineOnAttributes = newLineOnAttributes;    
@@ -34,7 +33,7 @@ namespace LanroVel.NsEsss.Validator
       xmlWriterSettings.NamespaceHandling = NamespaceHandling.OmitDuplicates;
 
 
-      using (XmlWriter xmlTextWriter = XmlWriter.Create(xmlTextForValidation, xmlWriterSettings))
+      using (XmlWriter xmlTextWriter = XmlWriter.Create(formattedXml, xmlWriterSettings))
       {
         try
         {
@@ -43,7 +42,7 @@ namespace LanroVel.NsEsss.Validator
           System.GC.Collect();
           System.GC.WaitForPendingFinalizers();
 
-          return xmlTextForValidation.ToString();
+          return formattedXml.ToString();
         }
         catch (XmlException ex)
         {

@@ -19,12 +19,12 @@ namespace LanroVel.NsEsss.Validator.Crypto
       algorithm = algorithm.ToLower().Trim();
 
 
-      List<string> oldAlgorithms = CryptoUtils.GetEnabledAlgorithm();
+      List<string> enabledAlgorithms = CryptoUtils.GetEnabledAlgorithm();
 
       Dictionary<string, string> algorithms = new Dictionary<string, string>();
-      foreach (var oldAlg in oldAlgorithms)
+      foreach (var enabledAlgorithm in enabledAlgorithms)
       {
-        algorithms.Add(oldAlg.ToLower().Trim(), oldAlg.Trim());
+        algorithms.Add(enabledAlgorithm.ToLower().Trim(), enabledAlgorithm.Trim());
       }
 
       if (!algorithms.ContainsKey(algorithm))
@@ -34,9 +34,8 @@ namespace LanroVel.NsEsss.Validator.Crypto
 
       //rozpoznání typu hashe
       IDigest hash = CryptoUtils.GetIDigestByName(algorithms[algorithm]);
-      byte[] result = CryptoUtils.Hash(filename, hash);
 
-      return result;
+      return CryptoUtils.Hash(filename, hash);
     }
 
     /// <summary>
