@@ -70,12 +70,7 @@ public partial class TestExportTransakcniLogSystemuForm : TestExportBaseForm
 
     private void ApplyParamsFilter()
     {
-        string filter = $" [_AllText] LIKE '%{EscapeLikeValue(tbxFilterParams.Text)}%'";
-        if (_selectedPoradi is int poradi)
-        {
-            filter = "poradi=" + poradi + " AND" + filter;
-        }
-        bindingSourceParametryUdalosti.Filter = filter;
+        bindingSourceParametryUdalosti.Filter = ParamsFilter(_selectedPoradi, tbxFilterParams.Text);
     }
 
     /// <summary>

@@ -397,8 +397,8 @@ namespace LanroVel.NsEsss.WinApp.NS2024
         /// <summary>Poradi of the event whose parameters are shown; the parameter filter keeps to it.</summary>
         protected int? selectedPoradi;
 
-        /// <summary>The parameters of the selected event (of all while none is) holding the typed text.</summary>
-        protected string ParamsFilter(string text)
+        /// <summary>The parameters of the event with this Poradi (of all while none is) holding the typed text.</summary>
+        internal static string ParamsFilter(int? selectedPoradi, string text)
         {
             string filter = $" [_AllText] LIKE '%{EscapeLikeValue(text)}%'";
             if (selectedPoradi is int poradi)

@@ -403,7 +403,7 @@ namespace LanroVel.NsEsss.WinApp.NS2024
 
         private void tbxFilterParams_TextChanged(object sender, EventArgs e)
         {
-            bindingSourceParametryUdalosti.Filter = ParamsFilter(tbxFilterParams.Text);
+            bindingSourceParametryUdalosti.Filter = ParamsFilter(selectedPoradi, tbxFilterParams.Text);
         }
 
         /// <summary>
@@ -509,7 +509,7 @@ namespace LanroVel.NsEsss.WinApp.NS2024
                     // For Poradi 3 the filter is poradi=3, with the typed parameter text.
                     // vypis pozadavku
                     selectedPoradi = poradi;
-                    this.bindingSourceParametryUdalosti.Filter = ParamsFilter(tbxFilterParams.Text);
+                    this.bindingSourceParametryUdalosti.Filter = ParamsFilter(selectedPoradi, tbxFilterParams.Text);
                 }
             }
         }

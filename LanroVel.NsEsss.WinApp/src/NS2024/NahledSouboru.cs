@@ -198,7 +198,7 @@ namespace LanroVel.NsEsss.WinApp.NS2024
                 if(value is int poradi)
                 {
                     selectedPoradi = poradi;
-                    bindingSourceParametryUdalosti.Filter = ParamsFilter(tbxFilterParams.Text);
+                    bindingSourceParametryUdalosti.Filter = ParamsFilter(selectedPoradi, tbxFilterParams.Text);
                 }
             }
         }
@@ -225,7 +225,7 @@ namespace LanroVel.NsEsss.WinApp.NS2024
 
         private void tbxFilterParams_TextChanged(object sender, EventArgs e)
         {
-            bindingSourceParametryUdalosti.Filter = ParamsFilter(tbxFilterParams.Text);
+            bindingSourceParametryUdalosti.Filter = ParamsFilter(selectedPoradi, tbxFilterParams.Text);
         }
 
         #endregion

@@ -229,7 +229,7 @@ public partial class NahledSpisu : NahledControl {
             // the typed parameter text.
             if (cellValue is int poradi) {
                 selectedPoradi = poradi;
-                bindingSourceParametryUdalosti.Filter = ParamsFilter(tbxFilterParams.Text);
+                bindingSourceParametryUdalosti.Filter = ParamsFilter(selectedPoradi, tbxFilterParams.Text);
             }
         }
     }
@@ -329,7 +329,7 @@ public partial class NahledSpisu : NahledControl {
     }
 
     private void tbxFilterParams_TextChanged(object sender, EventArgs e) {
-        bindingSourceParametryUdalosti.Filter = ParamsFilter(tbxFilterParams.Text);
+        bindingSourceParametryUdalosti.Filter = ParamsFilter(selectedPoradi, tbxFilterParams.Text);
     }
 
     protected override void Dispose(bool disposing) {
