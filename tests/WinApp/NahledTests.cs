@@ -105,6 +105,11 @@ public class NahledTests : IDisposable
         Assert.Equal(new[] { "Firma s.r.o." }, Column(nahled, "dataGridViewVypraveni", "AdresatObchodniNazev"));
         Assert.Equal(new[] { "novak" }, Column(nahled, "dataGridViewUdalosti", "provedlKdo"));
         Assert.Equal(new[] { "Žádost o informace" }, Column(nahled, "dataGridViewParams", "HodnotaParametru"));
+
+        Preview(nahled, null, Regex.Replace(Samples.Read("ExportDokument.xml"), "<Doruceni>.*</Doruceni>", "", RegexOptions.Singleline));
+
+        Assert.DoesNotContain(Grid(nahled, "dataGridViewDoruceni").Rows.Cast<DataGridViewRow>(), r => !r.IsNewRow);
+        Assert.Empty(Column(nahled, "dataGridViewDoruceniPolozky", "PolozkaValue"));
     }
 
     [Fact]

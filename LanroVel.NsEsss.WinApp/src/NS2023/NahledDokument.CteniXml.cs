@@ -21,12 +21,12 @@ namespace LanroVel.NsEsss.WinApp.NS2023
         {
             try
             {
-                TransakcniLogSystemuDataSet.UdalostiDataTable udalostiTable = transakcniLogSystemuDataSet.Udalosti;
-                // The event and event-parameter tables are emptied here; the other tables are emptied by
-                // their own readers. Those readers run only when their element is present, so a section
-                // missing from the new XML keeps the rows of the previous preview.
-                udalostiTable.Clear();
-                transakcniLogSystemuDataSet.ParametryUdalosti.Clear();
+                // Rows, and the columns copied into the combined grids, are appended while reading,
+                // and a part may be absent from this document, so all are emptied first.
+                foreach (System.Data.DataSet dataSet in new System.Data.DataSet[] { transakcniLogSystemuDataSet, nahledUdajeDokumentuDataSet1, keyValueDataSetDoruceni, keyValueDataSetVypraveni, keyValueDataSetSouvisejiciSubjekt })
+                    dataSet.Clear();
+                foreach (DataGridView grid in new[] { dataGridViewDoruceni, dataGridViewVypraveni, dataGridViewSouvisejiciSubjekty })
+                    grid.Columns.Clear();
 
                 Cursor.Current = Cursors.WaitCursor;
                 XmlDocument xmldoc = new XmlDocument();
@@ -37,7 +37,7 @@ namespace LanroVel.NsEsss.WinApp.NS2023
                 nsmgr.AddNamespace("doc", NameSpaceApi);
                 nsmgr.AddNamespace("trp", NameSpaceLog);
                 // Two roots are accepted: a profile request response and an export. If neither
-                // path matches, nothing below runs and the grids keep their earlier content.
+                // path matches, nothing below runs and the grids stay empty.
                 XmlNode Dokument = xmldoc.SelectSingleNode("doc:ProfilDokumentuZadostResponse/doc:ProfilDokumentu", nsmgr);
                 if (Dokument == null)
                     Dokument = xmldoc.SelectSingleNode("doc:Export/doc:Dokument", nsmgr);

@@ -51,8 +51,7 @@ namespace LanroVel.NsEsss.WinApp.NS2024
                 if (dokumentNode == null)
                     dokumentNode = doc.SelectSingleNode("doc:Export/doc:Dokument", nsmgr); //rozsirujici export
 
-                // When neither root is found, nothing is read, and only the event table has been
-                // cleared.
+                // When neither root is found, nothing is read, and the preview stays empty.
                 if (dokumentNode != null)
                 {
                     ShowDokumentProfil(dokumentNode, nsmgr);
